@@ -4,21 +4,8 @@ using UnityEngine;
 
 using UnityEngine.UI;
 
-public class generatatecustomer : MonoBehaviour
+public partial class generatatecustomer : MonoBehaviour
 {
-    public static GameObject malecustomer;
-    public static GameObject femalecustomer;
-    public static GameObject childmalecustomer;
-
-
-
-    public static GameObject malecandy, childmalesofty, malebuiscuit,malestraberry,malebluebelly,femalestrberry,femaleblueberry,
-                              malejuice,malesofty,femalejuice,femalesofty,femalestraberryred;
-
-    public static string orderdimpletwo,ordersimple,ordercandy,orderbusuit,orderstraberryred;
-
-    public int x;
-
      IEnumerator DoSomethingtwentyone()
     {
         yield return new WaitForSeconds(2);

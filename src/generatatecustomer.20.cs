@@ -2,32 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Collections;
 
-public class generatatecustomer : MonoBehaviour{
-	public static GameObject malecustomer;
-	public static GameObject femalecustomer;
-	public static GameObject childmalecustomer;
-	public static GameObject malefish;
-	public static GameObject malefishonion;
-	public static GameObject femalefish;
-	public static GameObject femalefishonion;
-	public static GameObject malecandy;
-	public static GameObject childmalesofty;
-	public static GameObject malebuiscuit;
-	public static GameObject malestraberry;
-	public static GameObject malebluebelly;
-	public static GameObject femalestrberry;
-	public static GameObject  femaleblueberry;
-	public static GameObject malejuice;
-	public static GameObject malesofty;
-	public static GameObject femalejuice;
-	public static GameObject femalesofty;
-	public static GameObject femalestraberryred;
-	public static string orderdimpletwo;
-	public static string  ordersimple;
-	public static string ordercandy;
-	public static string orderbusuit;
-	public static string orderstraberryred;
-	public int x;
+public partial class generatatecustomer : MonoBehaviour{
 	public static int malecustomercome=1;
 	IEnumerator DoSomethingtwentysix(){
 		yield return new WaitForSeconds (2.0f);

@@ -18,6 +18,7 @@ public class homecoins : MonoBehaviour {
 			
 			
 			coinscount=PlayerPrefs.GetInt("coinscount");
+			coinsupper.coinscount=coinscount;
 		}
 		finalcoins=coinscount;
 		PlayerPrefs.SetInt("finalcoins",finalcoins);

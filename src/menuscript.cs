@@ -53,6 +53,7 @@ public class menuscript : MonoBehaviour
                 soundoff.SetActive(true);
                 soundon.SetActive(false);
                 soundmanager.backgroundsoundtwo = true;
+                sountrue = false;
                 countsound = 1;
             }
             else if(soundcount == 1)
