@@ -4,8 +4,9 @@
  * a name with spaces goes in double quotes.
  *   click NAME                 press and release on NAME (OnMouseDown, a frame, OnMouseUp)
  *   hover NAME                 the pointer passes over NAME (OnMouseEnter, OnMouseOver, a frame, OnMouseExit)
- *   drag NAME TARGET           press NAME, a frame, drag it over TARGET and hold it there for some
- *                              frames (triggers where both carry a Collider2D), release, leave TARGET
+ *   drag NAME TARGET           press NAME, a frame, drag it to TARGET, a frame, over TARGET and hold
+ *                              it there for some frames (triggers where both carry a Collider2D),
+ *                              release, leave TARGET
  *   button NAME METHOD [INT]   a UI button: METHOD on NAME's scripts, then a frame
  *   key escape                 the back key down for a frame, then up for a frame
  *   wait SECONDS               frames of 0.1 s
@@ -128,11 +129,13 @@ public class Host
     {
         Press(held);
         Engine.Frame();
+        if (held == null || target == null) return;
         Point(target);
-        if (held != null) Engine.Send(held, "OnMouseDrag");
-        if (target == null) return;
+        Engine.Send(held, "OnMouseDrag");
+        Engine.Frame();
+        if (held == null || target == null) return;
         Engine.Send(target, "OnMouseEnter");
-        var heldCollider = held?.GetComponent<Collider2D>();
+        var heldCollider = held.GetComponent<Collider2D>();
         var targetCollider = target.GetComponent<Collider2D>();
         if (heldCollider != null && targetCollider != null)
         {

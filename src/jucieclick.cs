@@ -93,6 +93,7 @@ public class jucieclick : MonoBehaviour
                 glassempty.SetActive(false);
 
                  checktwo = true;
+                coock = false;
                 
             }
         }
@@ -108,6 +109,7 @@ public class jucieclick : MonoBehaviour
 
             gameplay.juiceboard = "full";
             a = 1;
+            cookingtime = 0;
             coock = true;
             Debug.Log("Mousedoen juice");
             soundmanager.colddrinksound = true;
