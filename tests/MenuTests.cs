@@ -99,10 +99,7 @@ public class MenuTests
     [Fact]
     public void ALevelOpenedInAnEarlierRunLoadsAsLeveltwoN()
     {
-        var open = new[] { 1, 1, 1 }.Concat(new int[37]).ToArray();
-        using var play = new Play("menu", new[] { ("levelcount", 40) }.Concat(open.Select((v, i) => ($"levelcount[{i}]", v))).ToArray());
-        play.Do("button menuscript home2", "button levelbgg levelclick 3");
-        Assert.Equal("scene leveltwo3", play.Screen[0]);
+        using var play = Play.Level(3);
         Assert.Equal(3, levelscript.countlevel);
     }
 
@@ -154,8 +151,7 @@ public class MenuTests
     [Fact]
     public void ItemLocksOpenWithTheirLevels()
     {
-        var open = Enumerable.Range(0, 40).Select(i => i <= 10 ? 1 : 0).ToArray();
-        using var play = new Play("menu", new[] { ("levelcount", 40) }.Concat(open.Select((v, i) => ($"levelcount[{i}]", v))).ToArray());
+        using var play = new Play("menu", Play.Open(11));
         Assert.False(play.Shows("streaberrylockimage"));
         Assert.False(play.Shows("buiscuitlockimage"));
         Assert.True(play.Shows("candylockimage"));

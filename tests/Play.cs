@@ -42,6 +42,19 @@ sealed class Play : IDisposable
         foreach (var (field, value) in initial) field.SetValue(null, Copy(value));
     }
 
+    /// <summary>Saved progress in which levels 1 to N are open.</summary>
+    public static (string, int)[] Open(int levels) =>
+        new[] { ("levelcount", 40) }.Concat(Enumerable.Range(0, 40).Select(i => ($"levelcount[{i}]", i < levels ? 1 : 0))).ToArray();
+
+    /// <summary>Starts the game with levels 1 to N open and picks level N from the menu's level panel.</summary>
+    public static Play Level(int level, params (string, int)[] saved)
+    {
+        var play = new Play("menu", Open(level).Concat(saved).ToArray());
+        play.Do("button menuscript home2", "button levelbgg levelclick " + level);
+        Assert.Equal("scene " + (level == 1 ? "leveltwo" : "leveltwo" + level), play.Screen[0]);
+        return play;
+    }
+
     /// <summary>Plays the commands; returns what they printed.</summary>
     public string Do(params string[] commands)
     {
@@ -57,6 +70,9 @@ sealed class Play : IDisposable
 
     /// <summary>The screen line of the first active object so named, or null.</summary>
     public string Line(string name) => Screen.FirstOrDefault(l => l == name || l.StartsWith(name + "  "));
+
+    /// <summary>How many active objects have this name.</summary>
+    public int Count(string name) => Screen.Count(l => l == name || l.StartsWith(name + "  "));
 
     public string Log => log.ToString();
 
