@@ -68,6 +68,8 @@ static class Scenes
         Obj("Canvastwo");
         Obj("splashimage");
         Obj("shopbtn");
+        Obj("comingsoon");
+        Obj("comingsoonooo");
         Obj("comingsoontwo");
         var settingimage = Obj("settingimage", Obj("settingbutton"));
         foreach (var name in new[] { "soundoff", "soundon", "virateoff", "vibrateon" }) Obj(name, settingimage);

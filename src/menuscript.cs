@@ -28,6 +28,10 @@ public class menuscript : MonoBehaviour
         levelbg.SetActive(false);
         comingsoontwo = GameObject.Find("comingsoontwo");
         comingsoontwo.SetActive(false);
+        comingsoon = GameObject.Find("comingsoon");
+        comingsoon.SetActive(false);
+        comingsoonooo = GameObject.Find("comingsoonooo");
+        comingsoonooo.SetActive(false);
         settingimage = GameObject.Find("settingbutton");
         settingimagee = GameObject.Find("settingimage");
         settingpromt = settingimage.transform.GetChild(0).gameObject;

@@ -250,11 +250,10 @@ public class storesecondscript : MonoBehaviour {
 	}
 	public void buystraberry()
 	{
-		// Same flow as buycandy, but the price is 3, so any balance above 3 buys five
-		// strawberries.
-		if(coinsupper.coinscount>3)
+		// Same flow as buycandy, at the same price of 300 coins.
+		if(coinsupper.coinscount>300)
 		{
-			coinsupper.coinscount-=3;
+			coinsupper.coinscount-=300;
 			PlayerPrefs.SetInt("coinscount",coinsupper.coinscount);
 			
 			PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
@@ -267,9 +266,9 @@ public class storesecondscript : MonoBehaviour {
 			straberrybook = true;
 			straberrybookstring = "y";
 		}
-		else if(coinsupper.customercount>3)
+		else if(coinsupper.customercount>300)
 		{
-			coinsupper.customercount-=3;
+			coinsupper.customercount-=300;
 			PlayerPrefs.SetInt("coinscount",coinsupper.customercount);
 			
 			PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);

@@ -75,14 +75,18 @@ public class MenuTests
         Assert.True(play.Shows("Canvastwo"));
     }
 
-    [Fact]
-    public void TheComingSoonPopupOpensAndCloses()
+    [Theory]
+    [InlineData("comingsoon", "comingsoonn", "closecomingsoon")]
+    [InlineData("comingsoonooo", "comingsoonnootwooo", "closecomingsoonoooo")]
+    [InlineData("comingsoontwo", "comingsoonntwo", "closecomingsoontwo")]
+    public void EachComingSoonPopupOpensAndCloses(string popup, string open, string close)
     {
         using var play = new Play();
-        play.Do("button menuscript comingsoonntwo");
-        Assert.True(play.Shows("comingsoontwo"));
-        play.Do("button menuscript closecomingsoontwo");
-        Assert.False(play.Shows("comingsoontwo"));
+        Assert.False(play.Shows(popup));
+        play.Do("button menuscript " + open);
+        Assert.True(play.Shows(popup));
+        play.Do("button menuscript " + close);
+        Assert.False(play.Shows(popup));
     }
 
     [Fact]
@@ -146,6 +150,19 @@ public class MenuTests
         Assert.Equal(200, play.Saved()["coinscount"]);
         play.Do("button storesecondscript itemboughtt");
         Assert.False(play.Shows("itembought"));
+    }
+
+    [Theory]
+    [InlineData(100, false)]
+    [InlineData(400, true)]
+    public void StrawberriesCost300LikeTheOtherItems(int coins, bool bought)
+    {
+        using var play = new Play("menu", ("coinscount", coins));
+        play.Do("button storesecondscript storeclick", "button storesecondscript buystraberry");
+        Assert.Equal(bought, play.Shows("itembought"));
+        Assert.Equal(!bought, play.Shows("insufficentcoins"));
+        Assert.Equal(bought ? 10 : 5, gameplay.strawberrycounting);
+        Assert.Equal(bought ? 100 : coins, play.Saved()["coinscount"]);
     }
 
     [Fact]
