@@ -10,7 +10,8 @@
  *   button NAME METHOD [INT]   a UI button: METHOD on NAME's scripts, then a frame
  *   key escape                 the back key down for a frame, then up for a frame
  *   wait SECONDS               frames of 0.1 s
- *   show                       the active objects with their Text, sprite, Animator flags and scale
+ *   show                       the active objects with their Text, sprite, colour, Animator flags,
+ *                              scale and sound
  *   quit                       ends the program
  */
 using System;
@@ -165,6 +166,7 @@ public class Host
             if (text != null && text.enabled) parts.Add("text \"" + text.text + "\"");
             var sprite = go.GetComponent<SpriteRenderer>();
             if (sprite?.sprite != null) parts.Add("sprite " + sprite.sprite.name);
+            if (sprite != null && (sprite.color.r != 1f || sprite.color.g != 1f || sprite.color.b != 1f)) parts.Add("color " + sprite.color);
             var animator = go.GetComponent<Animator>();
             if (animator != null && animator.flags.Count > 0)
                 parts.Add("anim " + string.Join(",", animator.flags.Select(f => f.Key + "=" + (f.Value ? "on" : "off"))));

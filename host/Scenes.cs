@@ -3,7 +3,10 @@
  * index, the scripts and the inspector fields. There is no art: sprites are named blanks.
  *   menu                         the main menu, its settings, level panel and shop
  *   leveltwo, leveltwo2..40      one level scene for all 40 levels; the level is levelscript.countlevel
+ *   burgerkitchen                the scripts that neither uses: burger bins and grills, sandwiches,
+ *                                the Cube and Sphere customers, toffee, candy and softy makers
  */
+using System.Linq;
 using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.UI;
@@ -14,6 +17,7 @@ static class Scenes
     {
         if (name == "menu") Menu();
         else if (Regex.IsMatch(name, "^leveltwo([2-9]|[1-3][0-9]|40)?$")) Level();
+        else if (name == "burgerkitchen") BurgerKitchen();
         else return false;
         return true;
     }
@@ -175,6 +179,76 @@ static class Scenes
         Obj("handdd");
 
         Add<uimanager>(Obj("uimanager"));
+    }
+
+    static void BurgerKitchen()
+    {
+        var bunbottom = Prefab(Art(Obj("bunbottom"), "bunbottom"));
+        Add<movesnadwich>(bunbottom.gameObject);
+        var buntop = Prefab(Art(Obj("buntop"), "buntop"));
+        Add<movetopping>(buntop.gameObject);
+        var patty = Prefab(Art(Obj("burgerpatty"), "burgerpatty"));
+        Add<cookingfood>(patty.gameObject);
+        var hotdog = Prefab(Art(Obj("hotdog"), "hotdog"));
+        Add<cookingfood>(hotdog.gameObject);
+        foreach (var name in new[] { "Cube", "Sphere" })
+        {
+            var customer = Obj(name);
+            Add<praven>(customer);
+            Obj(name + "order", customer);
+            Obj(name + "ordertwo", customer);
+            Prefab(customer);
+        }
+        var coins = Obj("coinsimage");
+        Add<collectcoin>(coins);
+        Prefab(coins);
+        var toffee = Prefab(Art(Obj("toffeegenerator"), "toffee"));
+        Add<tofeepref>(toffee.gameObject);
+        var candy = Prefab(Art(Obj("cand"), "candy"));
+        Add<candymovepref>(candy.gameObject);
+        var softy = Obj("softy");
+        foreach (var name in new[] { "softycone", "softyfilling", "softyfull" }) Obj(name, softy);
+        var comers = new[] { "customerone", "customertwo", "customerthree" }.Select(name =>
+        {
+            var customer = Obj(name);
+            Add<destroycustomer>(customer);
+            return Prefab(customer);
+        }).ToArray();
+
+        Add<levelscript>(Obj("levelscript"));
+        Add<gameplay>(Obj("gameplay"));
+        Add<timerscript>(Label("timer"));
+        Obj("Levelcompletepromt");
+        Obj("Levelfailedpromt");
+        Add<levelpanelscript>(Obj("levelpanel"));
+        foreach (var name in new[] { "bunbin", "humburger", "hotdogbin" })
+        {
+            var bin = Add<bincontrol>(Obj(name));
+            bin.bunbottomobj = bunbottom;
+            bin.buntopobj = buntop;
+            bin.buugerobj = patty;
+            bin.hotdogobj = hotdog;
+        }
+        var counter = Add<customergennew>(Obj("customergennew"));
+        counter.Text = Label("customerleft").GetComponent<Text>();
+        counter.texttimer = Label("timeleft").GetComponent<Text>();
+        var coming = Add<customercoming>(Obj("customercoming"));
+        coming.customerone = comers[0];
+        coming.customertwo = comers[1];
+        coming.customerthree = comers[2];
+        Add<toffeegenerator>(Obj("toffeebox")).toffee = toffee;
+        Add<candygenerator>(Obj("candybox")).candy = candy;
+        Add<nariyalpanigenerator>(Obj("nariyalpani"));
+        Add<custtext>(Label("custtext"));
+        var machine = Obj("softymachineoff");
+        Add<Animator>(machine);
+        Add<softyclick>(machine).softy = softy.transform;
+        Prefab(softy);
+        Obj("softymachineon");
+        Add<bgscript>(Obj("bg"));
+        Add<buttonscript>(Obj("pausebutton"));
+        Add<df>(Obj("df"));
+        Add<customergeneratesecond>(Obj("customergeneratesecond"));
     }
 
     // The prefabs a level loads from Resources, and those its inspector fields name.

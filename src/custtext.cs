@@ -6,7 +6,7 @@ public class custtext : MonoBehaviour {
 	public static int customerleftcount = 7;
 	// Use this for initialization
 	void Start () {
-		Text.text = "customer left" + customerleftcount.ToString();
+		GetComponent<Text>().text = "customer left" + customerleftcount.ToString();
 	}
 	
 	// Update is called once per frame

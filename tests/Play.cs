@@ -22,6 +22,7 @@ sealed class Play : IDisposable
     {
         File.WriteAllLines(prefsFile, saved.Select(s => s.key + "=" + s.value));
         FreshStatics();
+        UnityEngine.Random.source = new System.Random();
         Console.SetError(log);
         host = new Host(prefsFile, screen);
         Assert.True(host.Start(scene));
