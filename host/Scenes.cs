@@ -304,34 +304,15 @@ static class Scenes
         k.fishplateonion = Draggable<fishplateonionscript>("fishplateonion", "fishonionplate", 1.1f);
         k.fishplateoneonion = Draggable<fishplateoniontwo>("fishplateoneonion", "fishonionplate", -2.07f);
 
-        k.sausage = Fry<sausugestartfry>("sausage", "sausage");
-        k.sausagetwo = Fry<saugestartfrytwo>("sausagetwo", "sausage");
-        k.fish = Fry<fishfry>("fish", "fish");
-        k.fishtwo = Fry<fishfrytwo>("fishtwo", "fish");
-        var one = k.sausage.GetComponent<sausugestartfry>();
-        one.saugeready = new Sprite("sausageready");
-        one.saugeburn = new Sprite("sausageburnt");
-        one.saugeplate = platesauge;
-        one.onoionplatesauge = k.saugeonionplate;
-        one.onoionplateonesauge = k.saugeonionplatetwo;
-        var two = k.sausagetwo.GetComponent<saugestartfrytwo>();
-        two.saugeready = new Sprite("sausageready");
-        two.saugeburn = new Sprite("sausageburnt");
-        two.saugeplate = platesauge;
-        two.onoionplatesauge = k.saugeonionplate;
-        two.onoionplateonesauge = k.saugeonionplatetwo;
-        var fish = k.fish.GetComponent<fishfry>();
-        fish.fishready = new Sprite("fishready");
-        fish.fishburn = new Sprite("fishburnt");
-        fish.fishplateone = fishplateone;
-        fish.onoionplatefish = k.fishplateonion;
-        fish.onoionplateonefish = k.fishplateoneonion;
-        var fishtwo = k.fishtwo.GetComponent<fishfrytwo>();
-        fishtwo.fishready = new Sprite("fishready");
-        fishtwo.fishburn = new Sprite("fishburnt");
-        fishtwo.fishplateone = fishplateone;
-        fishtwo.onoionplatefish = k.fishplateonion;
-        fishtwo.onoionplateonefish = k.fishplateoneonion;
+        // The fry scripts are four classes with the same inspector fields.
+        (string, object)[] sausageFields = { ("saugeready", new Sprite("sausageready")), ("saugeburn", new Sprite("sausageburnt")),
+            ("saugeplate", platesauge), ("onoionplatesauge", k.saugeonionplate), ("onoionplateonesauge", k.saugeonionplatetwo) };
+        (string, object)[] fishFields = { ("fishready", new Sprite("fishready")), ("fishburn", new Sprite("fishburnt")),
+            ("fishplateone", fishplateone), ("onoionplatefish", k.fishplateonion), ("onoionplateonefish", k.fishplateoneonion) };
+        k.sausage = Fry<sausugestartfry>("sausage", "sausage", sausageFields);
+        k.sausagetwo = Fry<saugestartfrytwo>("sausagetwo", "sausage", sausageFields);
+        k.fish = Fry<fishfry>("fish", "fish", fishFields);
+        k.fishtwo = Fry<fishfrytwo>("fishtwo", "fish", fishFields);
 
         k.glass = Draggable<glassmove>("glass_fill_upper", "juiceglass", 7.64f, -2.04f);
         var softy = Obj("softyserver", -7.55f, -2.13f);
@@ -353,10 +334,11 @@ static class Scenes
         return Prefab(go);
     }
 
-    static Transform Fry<T>(string name, string sprite) where T : MonoBehaviour, new()
+    static Transform Fry<T>(string name, string sprite, (string name, object value)[] fields) where T : MonoBehaviour, new()
     {
         var go = Art(Obj(name), sprite);
-        Add<T>(go);
+        var script = Add<T>(go);
+        foreach (var field in fields) typeof(T).GetField(field.name).SetValue(script, field.value);
         var smoke = Obj("smoke", go, false);
         Add<Animator>(smoke);
         Add<smokeanimscript>(smoke);
