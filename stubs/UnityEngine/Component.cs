@@ -19,8 +19,6 @@ namespace UnityEngine
 
         public override string name { get => owner.name; set => owner.name = value; }
 
-        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
-
         public T GetComponent<T>() where T : class => gameObject.GetComponent<T>();
 
         internal void Check()

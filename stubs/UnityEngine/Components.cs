@@ -24,8 +24,6 @@ namespace UnityEngine
 
         public void SetBool(string name, bool value) => flags[name] = value;
 
-        public bool GetBool(string name) => flags.TryGetValue(name, out var value) && value;
-
         internal override Component Copy(GameObject go)
         {
             var copy = (Animator)base.Copy(go);

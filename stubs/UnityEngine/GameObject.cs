@@ -37,8 +37,6 @@ namespace UnityEngine
 
         public bool activeSelf { get { Check(); return active; } }
 
-        public bool activeInHierarchy { get { Check(); return InHierarchy; } }
-
         internal bool InHierarchy => active && !destroyed && (ownTransform.parent is null || ownTransform.parent.owner.InHierarchy);
 
         public void SetActive(bool value)

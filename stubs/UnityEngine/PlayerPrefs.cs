@@ -28,9 +28,7 @@ namespace UnityEngine
 
         public static bool HasKey(string key) => values.ContainsKey(key);
 
-        public static int GetInt(string key) => GetInt(key, 0);
-
-        public static int GetInt(string key, int defaultValue) => values.TryGetValue(key, out int value) ? value : defaultValue;
+        public static int GetInt(string key) => values.TryGetValue(key, out int value) ? value : 0;
 
         public static void SetInt(string key, int value) => values[key] = value;
 
