@@ -67,6 +67,8 @@ static class Scenes
     {
         Add<levelscript>(Obj("levelbgg"));
         Sound();
+        // The menu shop adds to the item counts that gameplay reads from the saved values.
+        Add<gameplay>(Obj("gameplay"));
         Obj("bg");
         Obj("bgtwn");
         Obj("Canvastwo");

@@ -50,7 +50,7 @@ public class busicuitmove : MonoBehaviour
 
     void OnMouseUp() 
     {
-mousecontrolled = "y";
+mousecontrolled = "n";
 
             this.transform.position = new Vector3(-5.43f, -1.43f ,0f);
     }

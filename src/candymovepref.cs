@@ -57,6 +57,7 @@ public class candymovepref : MonoBehaviour
 
     void OnMouseUp() 
     {
+            mousecontrolled = "n";
             this.transform.position = new Vector3(-3f, -0.12f ,0f);
     }
 

@@ -48,7 +48,7 @@ public class childmaledestroy : MonoBehaviour
             gameplay.servedcustomer ++;
             } 
             else if
-            (childmalecandy.activeSelf == false && childmalebuiscuit == null) {
+            (childmalecandy != null && childmalecandy.activeSelf == false && childmalebuiscuit == null) {
                Destroy(GameObject.Find("childmale(Clone)"));
                gameplay.customertookfood +=1;
             coins = Resources.Load("coins") as GameObject;

@@ -16,7 +16,7 @@ public class collectcoin : MonoBehaviour
 
     void OnMouseDown()
     {
-         Destroy(GameObject.Find("coinsimage(Clone)"));
+         Destroy(gameObject);
 
     }
 }

@@ -43,6 +43,7 @@ public class customergennew : MonoBehaviour {
 	private int custtwo=0;
 	// Use this for initialization
 	void Start () {
+		StartCoroutine("DoSomethingsecond");
 	}
 	public static void generatecustomer(){
 		GameObject go = Resources.Load("Cube") as GameObject;
@@ -64,7 +65,6 @@ public class customergennew : MonoBehaviour {
 		if (timeleft < 0f) {
 			texttimer.text = "Time Left 0";
 		}
-		StartCoroutine("DoSomethingsecond");
 		if(childiceone == null && childicezero == null){
 			Destroy(GameObject.Find("Cube(Clone)"));
 			Destroy(GameObject.Find("Sphere(Clone)"));

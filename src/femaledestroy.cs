@@ -43,14 +43,14 @@ public class femaledestroy : MonoBehaviour {
 			gameplay.customertookfood++;
 			gameplay.servedcustomer++;
 		}
-		if(femalefishonion.activeSelf == false && femalefish == null){
+		if(femalefishonion != null && femalefishonion.activeSelf == false && femalefish == null){
 			Destroy(GameObject.Find("femalecustomer(Clone)"));
 			coins = Resources.Load("coins") as GameObject;
 			coins = GameObject.Instantiate(coins);
 			gameplay.customertookfood++;
 			gameplay.servedcustomer++;
 		}
-		if(femalefish.activeSelf == false && femalefishonion == null){
+		if(femalefish != null && femalefish.activeSelf == false && femalefishonion == null){
 			Destroy(GameObject.Find("femalecustomer(Clone)"));
 			coins = Resources.Load("coins") as GameObject;
 			coins = GameObject.Instantiate(coins);
@@ -64,7 +64,7 @@ public class femaledestroy : MonoBehaviour {
 			gameplay.customertookfood++;
 			gameplay.servedcustomer++;
 		}
-		if(femaleblueberry == null && femalestrawerry.activeSelf == false){
+		if(femaleblueberry == null && femalestrawerry != null && femalestrawerry.activeSelf == false){
 			Destroy(GameObject.Find("femalecustomer(Clone)"));
 			coins = Resources.Load("coins") as GameObject;
 			coins = GameObject.Instantiate(coins);
@@ -74,7 +74,7 @@ public class femaledestroy : MonoBehaviour {
 			icegeneratorcholate.hand.SetActive (false);
 			icegeneratorcholate.tutroialtext.enabled = false;
 		}
-		if(femaleblueberry.activeSelf == false && femalestrawerry == null){
+		if(femaleblueberry != null && femaleblueberry.activeSelf == false && femalestrawerry == null){
 			Destroy(GameObject.Find("femalecustomer(Clone)"));
 			coins = Resources.Load("coins") as GameObject;
 			coins = GameObject.Instantiate(coins);
@@ -92,7 +92,7 @@ public class femaledestroy : MonoBehaviour {
 			gameplay.customertookfood++;
 			gameplay.servedcustomer++;
 		}
-		if(femalesofty.activeSelf == false && femalejuice == null){
+		if(femalesofty != null && femalesofty.activeSelf == false && femalejuice == null){
 			Destroy(GameObject.Find("femalecustomer(Clone)"));
 			coins = Resources.Load("coins") as GameObject;
 			coins = GameObject.Instantiate(coins);
@@ -102,7 +102,7 @@ public class femaledestroy : MonoBehaviour {
 			machinesecondclick.hand.SetActive (false);
 			machinesecondclick.tutroialtext.enabled = false;
 		}
-		if(femalejuice.activeSelf == false && femalesofty == null){
+		if(femalejuice != null && femalejuice.activeSelf == false && femalesofty == null){
 			Destroy(GameObject.Find("femalecustomer(Clone)"));
 			coins = Resources.Load("coins") as GameObject;
 			coins = GameObject.Instantiate(coins);

@@ -46,6 +46,7 @@ public class fishfry : MonoBehaviour
             {
                 GetComponent<SpriteRenderer>().sprite = fishburn;
                 fishclick.coock = false;
+                fry = false;
                 saugeburnn = "y";
                 frysmoke.SetActive(false);
 

@@ -46,6 +46,7 @@ public class fishfrytwo : MonoBehaviour
             {
                 GetComponent<SpriteRenderer>().sprite = fishburn;
                 fishclick.coocktwo = false;
+                fry = false;
                 saugeburnn = "y";
                 frysmoke.SetActive(false);
             }

@@ -422,6 +422,7 @@ public partial class generatatecustomer : MonoBehaviour{
 			customercountscript.customercount--;
 			gameplay.customersix="full";
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
+			femalecustomer =(GameObject)Instantiate (femalecustomer);
 			femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice=femalecustomer.transform.GetChild(2).gameObject;

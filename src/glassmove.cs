@@ -49,7 +49,7 @@ public class glassmove : MonoBehaviour {
 			mousecontrolled="n";
 			femaledestroy.femalejuiceglass=false;
 			gameplay.juiceboard="empty";
-			machinesecondclick.movee=false;machinesecondclick.cooktwo=true;
+			machinesecondclick.movee=false;machinesecondclick.cooktwo=false;
 
 			
 		}

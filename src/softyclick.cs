@@ -51,6 +51,7 @@ public class softyclick : MonoBehaviour {
 			
 			animation.SetBool("softanim",true);
 			machineredd.transform.position = new Vector3(-6.48f, -1.65f,0f);
+			cookingtimee = 0;
 			cook = true;
 			Debug.Log("Mousedoen juice");
 			Transform softyinstance = Instantiate (softy, new Vector2 (-6.425f, -2.015f), softy.rotation);

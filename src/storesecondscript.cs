@@ -178,10 +178,8 @@ public class storesecondscript : MonoBehaviour {
 			coinsupper.coinscount-=300;
 			PlayerPrefs.SetInt("coinscount",coinsupper.coinscount);
 			
-			// The count is saved before the five are added, so if candycounting was 10, the stored
-			// value is 10 while memory holds 15.
-			PlayerPrefs.SetInt("candycounting", gameplay.candycounting);
 			gameplay.candycounting += 5;
+			PlayerPrefs.SetInt("candycounting", gameplay.candycounting);
 			//gets 5 candies for every buy
 			
 			itembought.SetActive (true);
@@ -195,10 +193,10 @@ public class storesecondscript : MonoBehaviour {
 			coinsupper.customercount-=300;
 			PlayerPrefs.SetInt("coinscount",coinsupper.customercount);
 			
-			PlayerPrefs.SetInt("candycounting", gameplay.candycounting);
 			candybook = true;
 			candybookstring = "y";
 			gameplay.candycounting += 5;
+			PlayerPrefs.SetInt("candycounting", gameplay.candycounting);
 			//gets 5 candies for every buy
 			
 			itembought.SetActive (true);
@@ -218,8 +216,8 @@ public class storesecondscript : MonoBehaviour {
 		{
 			coinsupper.coinscount-=300;
 			PlayerPrefs.SetInt("coinscount",coinsupper.coinscount);
-			PlayerPrefs.SetInt("bisuitcounting", gameplay.bisuitcounting);
 			gameplay.bisuitcounting += 5;
+			PlayerPrefs.SetInt("bisuitcounting", gameplay.bisuitcounting);
 			//gets 5 biscuits for every buy
 			
 			itembought.SetActive (true);
@@ -232,9 +230,9 @@ public class storesecondscript : MonoBehaviour {
 		{
 			coinsupper.customercount-=300;
 			PlayerPrefs.SetInt("coinscount",coinsupper.customercount);
-			PlayerPrefs.SetInt("bisuitcounting", gameplay.bisuitcounting);
 			biscuitbookstring = "y";
 			gameplay.bisuitcounting += 5;
+			PlayerPrefs.SetInt("bisuitcounting", gameplay.bisuitcounting);
 			//gets 5 biscuits for every buy
 			
 			itembought.SetActive (true);
@@ -256,9 +254,9 @@ public class storesecondscript : MonoBehaviour {
 			coinsupper.coinscount-=300;
 			PlayerPrefs.SetInt("coinscount",coinsupper.coinscount);
 			
-			PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
 			buy = true;
 			gameplay.strawberrycounting += 5;
+			PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
 			//gets 5 strawberries for every buy
 			
 			itembought.SetActive (true);
@@ -271,10 +269,10 @@ public class storesecondscript : MonoBehaviour {
 			coinsupper.customercount-=300;
 			PlayerPrefs.SetInt("coinscount",coinsupper.customercount);
 			
-			PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
 			straberrybookstring = "y";
 			buy = true;
 			gameplay.strawberrycounting += 5;
+			PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
 			//gets 5 strawberries for every buy
 			
 			itembought.SetActive (true);

@@ -62,6 +62,7 @@ public class tofeepref : MonoBehaviour {
 	
 	void OnMouseUp()
 	{
+		mousecontrolled = "n";
 		// This is the same point toffeegenerator spawns at.
 		transform.position = new Vector3(-3.36f,-1.29f,0f);
 	}

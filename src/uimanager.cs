@@ -2507,6 +2507,7 @@ public class uimanager : MonoBehaviour
 
     public void replay()
     {
+        Time.timeScale = 1;
         getlevel = levelscript.countlevel;
         levelcompletepanel.SetActive(false);
         pauseboard.SetActive(false);
@@ -2617,8 +2618,8 @@ public class uimanager : MonoBehaviour
         {
             coinsupper.coinscount = coinsupper.coinscount - 300;
             PlayerPrefs.SetInt("coinscount", coinsupper.coinscount);
-            PlayerPrefs.SetInt("candycounting", gameplay.candycounting);
             gameplay.candycounting = gameplay.candycounting + 5;
+            PlayerPrefs.SetInt("candycounting", gameplay.candycounting);
 
             itembought.SetActive(true);
             candy.SetActive(true);
@@ -2630,8 +2631,8 @@ public class uimanager : MonoBehaviour
         {
             coinsupper.customercount = coinsupper.customercount - 300;
             PlayerPrefs.SetInt("coinscount", coinsupper.customercount);
-            PlayerPrefs.SetInt("candycounting", gameplay.candycounting);
             gameplay.candycounting = gameplay.candycounting + 5;
+            PlayerPrefs.SetInt("candycounting", gameplay.candycounting);
             itembought.SetActive(true);
             candy.SetActive(true);
             buy = true;
@@ -2654,8 +2655,8 @@ public class uimanager : MonoBehaviour
         {
             coinsupper.coinscount = coinsupper.coinscount - 300;
             PlayerPrefs.SetInt("coinscount", coinsupper.coinscount);
-            PlayerPrefs.SetInt("bisuitcounting", gameplay.bisuitcounting);
             gameplay.bisuitcounting = gameplay.bisuitcounting + 5;
+            PlayerPrefs.SetInt("bisuitcounting", gameplay.bisuitcounting);
             itembought.SetActive(true);
             buiscuit.SetActive(true);
             buy = true;
@@ -2665,8 +2666,8 @@ public class uimanager : MonoBehaviour
         {
             coinsupper.customercount = coinsupper.customercount - 300;
             PlayerPrefs.SetInt("coinscount", coinsupper.customercount);
-            PlayerPrefs.SetInt("bisuitcounting", gameplay.bisuitcounting);
             gameplay.bisuitcounting = gameplay.bisuitcounting + 5;
+            PlayerPrefs.SetInt("bisuitcounting", gameplay.bisuitcounting);
             itembought.SetActive(true);
             buiscuit.SetActive(true);
             buy = true;
@@ -2687,20 +2688,20 @@ public class uimanager : MonoBehaviour
         {
             coinsupper.coinscount = coinsupper.coinscount - 300;
             PlayerPrefs.SetInt("coinscount", coinsupper.coinscount);
-            PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
             buy = true;
             itembought.SetActive(true);
             straberry.SetActive(true);
             gameplay.strawberrycounting = gameplay.strawberrycounting + 5;
+            PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
            
         }
         else if (coinsupper.customercount > 300)
         {
             coinsupper.customercount = coinsupper.customercount - 300;
             PlayerPrefs.SetInt("coinscount", coinsupper.customercount);
-            PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
             buy = true;
             gameplay.strawberrycounting = gameplay.strawberrycounting + 5;
+            PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
             itembought.SetActive(true);
             straberry.SetActive(true);
             

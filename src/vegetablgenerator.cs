@@ -67,7 +67,7 @@ public class vegetablgenerator : MonoBehaviour {
 
 		} else if (gameplay.icecremcholateboard1 == "fullsaugefish") {
 
-			gameplay.icecremcholateboard1 = "fulloniononesauge";
+			gameplay.icecremcholateboard1 = "fullfishoneonion";
 			gameplay.vegetableone = "empty";
 
 			gameplay.bisuitcounting--;

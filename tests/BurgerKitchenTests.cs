@@ -9,12 +9,7 @@ public class BurgerKitchenTests
         public override int Next(int minValue, int maxValue) => minValue;
     }
 
-    static Play Kitchen()
-    {
-        var play = new Play("burgerkitchen");
-        UnityEngine.Random.source = new LowestRoll();
-        return play;
-    }
+    static Play Kitchen() => new Play(new LowestRoll(), "burgerkitchen");
 
     static UnityEngine.Vector3 Position(string name) => UnityEngine.GameObject.Find(name).transform.position;
 
@@ -62,6 +57,12 @@ public class BurgerKitchenTests
         Assert.True(play.Shows("Sphere(Clone)"));
         Assert.Equal("customerleft  text \"customer left 5\"", play.Line("customerleft"));
         Assert.NotEqual(time, play.Line("timeleft"));
+
+        // A seat freed after its turn (as customerdestroy frees one) waits for the next turn.
+        play.Do("wait 11");
+        gameplay.customerone = "emptyone";
+        play.Do("wait 2");
+        Assert.Equal("customerleft  text \"customer left 5\"", play.Line("customerleft"));
     }
 
     [Theory]
@@ -70,7 +71,7 @@ public class BurgerKitchenTests
     public void ASweetDraggedToTheCounterIsTakenByTheWaitingCustomer(string box, string sweet)
     {
         using var play = Kitchen();
-        play.Do("click " + box);
+        play.Do("click " + box, "click " + sweet, "hover customergennew", "wait 0.2");
         Assert.True(play.Shows(sweet));
         play.Do("drag " + sweet + " customergennew");
         Assert.False(play.Shows(sweet));

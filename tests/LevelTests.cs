@@ -82,18 +82,21 @@ public class LevelTests
     public void AFishFriesIsPlatedOnEitherBoardAndOneLeftTooLongBurnsAndIsThrownAway()
     {
         using var play = Play.Level(1);
+        play.Do("click icecremecholote", "click icecreme", "click fish_plate", "click fish_plate", "wait 9.5");
+        Assert.Equal("fishtwo(Clone)  sprite fishburnt", play.Line("fishtwo(Clone)"));
+        Assert.Equal("fish(Clone)  sprite fishburnt", play.Line("fish(Clone)"));
+        play.Do("click fishtwo(Clone)", "click fish(Clone)");
+        Assert.False(play.Shows("fishtwo(Clone)") || play.Shows("fish(Clone)"));
+        Assert.False(play.Shows("fishplate(Clone)") || play.Shows("fishplateone(Clone)"));
+        Assert.Equal("empty", gameplay.panone);
+        Assert.Equal("empty", gameplay.pantwo);
+
         play.Do("click fish_plate", "click fish_plate", "wait 4.5");
         Assert.Equal("fishtwo(Clone)  sprite fishready", play.Line("fishtwo(Clone)"));
-        play.Do("click icecremecholote", "click fishtwo(Clone)", "click icecreme", "click fish(Clone)");
+        play.Do("click fishtwo(Clone)", "click fish(Clone)");
         Assert.False(play.Shows("fishtwo(Clone)") || play.Shows("fish(Clone)"));
         Assert.True(play.Shows("fishplate(Clone)"));
         Assert.True(play.Shows("fishplateone(Clone)"));
-
-        play.Do("click fish_plate", "wait 9.5");
-        Assert.Equal("fishtwo(Clone)  sprite fishburnt", play.Line("fishtwo(Clone)"));
-        play.Do("click fishtwo(Clone)");
-        Assert.False(play.Shows("fishtwo(Clone)"));
-        Assert.Equal("empty", gameplay.panone);
     }
 
     [Fact]
@@ -125,6 +128,26 @@ public class LevelTests
         Assert.Equal(1, gameplay.customertookfood);
         play.Do("click icecreme");
         Assert.True(play.Shows("icecremepref(Clone)"));
+    }
+
+    [Fact]
+    public void LateLevelWomenOrderBothFishPlatesAndTakeThemInEitherOrder()
+    {
+        using var play = Play.Level(27);
+        play.Do("wait 15", "click icecremecholote", "click onion", "click icecreme", "click fish_plate", "click fish_plate",
+            "wait 4.5", "click fishtwo(Clone)", "click fish(Clone)", "wait 5.5");
+        Assert.True(play.Shows("femalefish") && play.Shows("femalefishonion"));
+        play.Do("drag fishplateonion(Clone) femalecustomer(Clone)", "wait 0.5");
+        Assert.False(play.Shows("femalefishonion"));
+        Assert.True(play.Shows("femalecustomer(Clone)"));
+        play.Do("drag fishplateone(Clone) femalecustomer(Clone)");
+        Assert.False(play.Shows("femalecustomer(Clone)"));
+        Assert.True(play.Shows("coins(Clone)"));
+        Assert.DoesNotContain("MissingReferenceException", play.Log);
+
+        play.Do("wait 61.5");
+        Assert.Equal(1, play.Count("femalecustomer(Clone)"));
+        Assert.True(play.Shows("femalefish") && play.Shows("femalefishonion"));
     }
 
     [Fact]
@@ -225,6 +248,7 @@ public class LevelTests
         Assert.True(play.Shows("Levelcompletepromt"));
         Assert.Equal($"servedcustomer  text \"{served}\"", play.Line("servedcustomer"));
         Assert.Equal(stars, new[] { "star1", "star2", "star3" }.Count(play.Shows));
+        Assert.DoesNotContain("MissingReferenceException", play.Log);
         Assert.Equal(1, play.Saved()[(stars == 2 ? "levelstartwo" : "levelstarone") + "[1]"]);
     }
 
@@ -263,5 +287,6 @@ public class LevelTests
         play.Do("button uimanager storeclose");
         Assert.False(play.Shows("storebg"));
         Assert.Equal(100, play.Saved()["coinscount"]);
+        Assert.Equal(10, play.Saved()["strawberrycounting"]);
     }
 }

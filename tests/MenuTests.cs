@@ -140,16 +140,21 @@ public class MenuTests
     }
 
     [Fact]
-    public void BuyingWithEnoughSavedCoinsTakes300AndAddsFive()
+    public void BuyingWithEnoughSavedCoinsTakes300AndAddsFiveToTheSavedCount()
     {
-        using var play = new Play("menu", ("coinscount", 500));
+        using var play = new Play("menu", ("coinscount", 1000), ("strawberrycounting", 1), ("bisuitcounting", 2), ("candycounting", 3));
         play.Do("button storesecondscript storeclick", "button storesecondscript rightclick", "button storesecondscript rightclick",
             "button storesecondscript buybiscuit");
         Assert.True(play.Shows("itembought"));
-        Assert.Equal(10, gameplay.bisuitcounting);
-        Assert.Equal(200, play.Saved()["coinscount"]);
+        Assert.Equal(7, gameplay.bisuitcounting);
+        Assert.Equal(700, play.Saved()["coinscount"]);
         play.Do("button storesecondscript itemboughtt");
         Assert.False(play.Shows("itembought"));
+
+        play.Do("button storesecondscript buystraberry", "button storesecondscript buycandy");
+        var saved = play.Saved();
+        Assert.Equal(100, saved["coinscount"]);
+        Assert.Equal((6, 7, 8), (saved["strawberrycounting"], saved["bisuitcounting"], saved["candycounting"]));
     }
 
     [Theory]

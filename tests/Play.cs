@@ -18,11 +18,14 @@ sealed class Play : IDisposable
     readonly Host host;
 
     /// <summary>Starts the game in SCENE with these saved values, as if kept from earlier runs.</summary>
-    public Play(string scene = "menu", params (string key, int value)[] saved)
+    public Play(string scene = "menu", params (string key, int value)[] saved) : this(new System.Random(), scene, saved) { }
+
+    /// <summary>Starts the game in SCENE with these dice and saved values.</summary>
+    public Play(System.Random dice, string scene, params (string key, int value)[] saved)
     {
         File.WriteAllLines(prefsFile, saved.Select(s => s.key + "=" + s.value));
         FreshStatics();
-        UnityEngine.Random.source = new System.Random();
+        UnityEngine.Random.source = dice;
         Console.SetError(log);
         host = new Host(prefsFile, screen);
         Assert.True(host.Start(scene));

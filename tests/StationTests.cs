@@ -33,7 +33,9 @@ public class StationTests
         Assert.False(play.Shows("femalecustomer(Clone)"));
         Assert.False(play.Shows("tutroialbggg") || play.Shows("handd"));
         Assert.Equal("tutroialtestt", play.Line("tutroialtestt"));
+        Assert.Equal("juicemachineanim  anim anim=off,animtwo=on", play.Line("juicemachineanim"));
         Assert.Equal(2, gameplay.servedcustomer);
+        Assert.DoesNotContain("MissingReferenceException", play.Log);
     }
 
     [Fact]
@@ -66,6 +68,22 @@ public class StationTests
     }
 
     [Fact]
+    public void AWomanWhoOrderedSoftyAndJuiceTakesTheSoftyFirstAndLeavesWithTheJuice()
+    {
+        using var play = Play.Level(22);
+        SetOrderChoice(2);
+        play.Do("wait 67", "click juciemachine", "click softymachineoff", "wait 6.9", "click juciemachine");
+        Assert.True(play.Shows("femalesofty") && play.Shows("femalejuice"));
+        play.Do("drag softyserver(Clone) femalecustomer(Clone)", "wait 0.5");
+        Assert.False(play.Shows("femalesofty"));
+        Assert.True(play.Shows("femalecustomer(Clone)"));
+        play.Do("drag glass_fill_upper(Clone) femalecustomer(Clone)");
+        Assert.False(play.Shows("femalecustomer(Clone)"));
+        Assert.True(play.Shows("coins(Clone)"));
+        Assert.DoesNotContain("MissingReferenceException", play.Log);
+    }
+
+    [Fact]
     public void CandyAndBiscuitsComeOneAtATimeGoToTheChildWhoOrderedThemAndTheirCountsAreSaved()
     {
         using var play = Play.Level(21, ("candycounting", 1), ("coinscount", 400));
@@ -77,15 +95,18 @@ public class StationTests
         Assert.True(play.Shows("childmale(Clone)"));
         Assert.Equal(0, play.Saved()["candycounting"]);
         Assert.False(play.Shows("candy"));
+        Assert.DoesNotContain("MissingReferenceException", play.Log);
 
-        play.Do("hover buistict", "drag buistictpref(Clone) childmale(Clone)");
+        play.Do("hover buistict", "click buistictpref(Clone)", "hover childmale(Clone)");
+        Assert.True(play.Shows("childbiscuit"));
+        play.Do("drag buistictpref(Clone) childmale(Clone)");
         Assert.False(play.Shows("childmale(Clone)"));
         Assert.True(play.Shows("coins(Clone)"));
         Assert.Equal(4, play.Saved()["bisuitcounting"]);
 
         play.Do("button uimanager storeclick", "button uimanager buycandy", "button uimanager storeclose");
         Assert.True(play.Shows("candy"));
-        Assert.Equal(5, gameplay.candycounting);
+        Assert.Equal(5, play.Saved()["candycounting"]);
     }
 
     [Fact]
