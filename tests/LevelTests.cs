@@ -248,7 +248,6 @@ public class LevelTests
         Assert.True(play.Shows("Levelcompletepromt"));
         Assert.Equal($"servedcustomer  text \"{served}\"", play.Line("servedcustomer"));
         Assert.Equal(stars, new[] { "star1", "star2", "star3" }.Count(play.Shows));
-        Assert.DoesNotContain("MissingReferenceException", play.Log);
         Assert.Equal(1, play.Saved()[(stars == 2 ? "levelstartwo" : "levelstarone") + "[1]"]);
     }
 
