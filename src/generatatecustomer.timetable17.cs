@@ -12,30 +12,30 @@ public partial class generatatecustomer : MonoBehaviour {
 
         if (gameplay.customerthirteen == "empty")
         {
-            generatatecustomer.childmalecustomer = Resources.Load("childmale") as GameObject;
-            generatatecustomer.childmalecustomer = Instantiate(generatatecustomer.childmalecustomer) as GameObject;
-            generatatecustomer.malecandy = generatatecustomer.childmalecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.malebuiscuit = generatatecustomer.childmalecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.malestraberry = generatatecustomer.childmalecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.childmalesofty = generatatecustomer.childmalecustomer.transform.GetChild(3).gameObject;
+            childmalecustomer = Resources.Load("childmale") as GameObject;
+            childmalecustomer = Instantiate(childmalecustomer) as GameObject;
+            malecandy = childmalecustomer.transform.GetChild(0).gameObject;
+            malebuiscuit = childmalecustomer.transform.GetChild(1).gameObject;
+            malestraberry = childmalecustomer.transform.GetChild(2).gameObject;
+            childmalesofty = childmalecustomer.transform.GetChild(3).gameObject;
             gameplay.customerthirteen = "full";
             customercountscript.customercount--;
 
-            if (this.x == 1)
+            if (x == 1)
             {
-                generatatecustomer.ordercandy = "candy";
-                generatatecustomer.orderbusuit = "biscuit";
-                generatatecustomer.malestraberry.SetActive(false);
-                generatatecustomer.childmalesofty.SetActive(false);
+                ordercandy = "candy";
+                orderbusuit = "biscuit";
+                malestraberry.SetActive(false);
+                childmalesofty.SetActive(false);
             }
-            if (this.x == 2)
+            if (x == 2)
             {
-                generatatecustomer.ordercandy = "candy";
-                generatatecustomer.orderbusuit = "biscuit";
-                generatatecustomer.malestraberry.SetActive(false);
-                generatatecustomer.childmalesofty.SetActive(false);
+                ordercandy = "candy";
+                orderbusuit = "biscuit";
+                malestraberry.SetActive(false);
+                childmalesofty.SetActive(false);
             }
-            if (this.x == 3)
+            if (x == 3)
             {
             }
 
@@ -45,33 +45,33 @@ public partial class generatatecustomer : MonoBehaviour {
         {
 
 
-            generatatecustomer.malecustomer = Resources.Load("malecustomer") as GameObject;
-            generatatecustomer.malecustomer = Instantiate(generatatecustomer.malecustomer) as GameObject;
-            generatatecustomer.malebluebelly = generatatecustomer.malecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.malestraberry = generatatecustomer.malecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.malejuice = generatatecustomer.malecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.malesofty = generatatecustomer.malecustomer.transform.GetChild(3).gameObject;
+            malecustomer = Resources.Load("malecustomer") as GameObject;
+            malecustomer = Instantiate(malecustomer) as GameObject;
+            malebluebelly = malecustomer.transform.GetChild(0).gameObject;
+            malestraberry = malecustomer.transform.GetChild(1).gameObject;
+            malejuice = malecustomer.transform.GetChild(2).gameObject;
+            malesofty = malecustomer.transform.GetChild(3).gameObject;
             gameplay.customerone = "full";
             customercountscript.customercount--;
-            if (this.x == 1)
+            if (x == 1)
             {
-                generatatecustomer.ordersimple = "juice";
-                generatatecustomer.malebluebelly.SetActive(false);
-                generatatecustomer.malestraberry.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                ordersimple = "juice";
+                malebluebelly.SetActive(false);
+                malestraberry.SetActive(false);
+                malesofty.SetActive(false);
 
             }
-            if (this.x == 2)
+            if (x == 2)
             {
-                generatatecustomer.orderdimpletwo = "simplebugertwo";
-                generatatecustomer.ordersimple = "simplebuger";
-                generatatecustomer.malejuice.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                orderdimpletwo = "simplebugertwo";
+                ordersimple = "simplebuger";
+                malejuice.SetActive(false);
+                malesofty.SetActive(false);
             }
-            if (this.x == 3)
+            if (x == 3)
             {
-                generatatecustomer.malebluebelly.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                malebluebelly.SetActive(false);
+                malesofty.SetActive(false);
             }
 
 
@@ -80,29 +80,29 @@ public partial class generatatecustomer : MonoBehaviour {
  
         if (gameplay.customertweleve == "empty")
         {
-            generatatecustomer.childmalecustomer = Resources.Load("childmale") as GameObject;
-            generatatecustomer.childmalecustomer = Instantiate(generatatecustomer.childmalecustomer) as GameObject;
-            generatatecustomer.malecandy = generatatecustomer.childmalecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.malebuiscuit = generatatecustomer.childmalecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.malestraberry = generatatecustomer.childmalecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.childmalesofty = generatatecustomer.childmalecustomer.transform.GetChild(3).gameObject;
+            childmalecustomer = Resources.Load("childmale") as GameObject;
+            childmalecustomer = Instantiate(childmalecustomer) as GameObject;
+            malecandy = childmalecustomer.transform.GetChild(0).gameObject;
+            malebuiscuit = childmalecustomer.transform.GetChild(1).gameObject;
+            malestraberry = childmalecustomer.transform.GetChild(2).gameObject;
+            childmalesofty = childmalecustomer.transform.GetChild(3).gameObject;
             gameplay.customertweleve = "full";
             customercountscript.customercount--;
-            if (this.x == 1)
+            if (x == 1)
             {
-                generatatecustomer.ordercandy = "candy";
-                generatatecustomer.orderbusuit = "biscuit";
-                generatatecustomer.malestraberry.SetActive(false);
-                generatatecustomer.childmalesofty.SetActive(false);
+                ordercandy = "candy";
+                orderbusuit = "biscuit";
+                malestraberry.SetActive(false);
+                childmalesofty.SetActive(false);
             }
-            if (this.x == 2)
+            if (x == 2)
             {
-                generatatecustomer.ordercandy = "candy";
-                generatatecustomer.orderbusuit = "biscuit";
-                generatatecustomer.malestraberry.SetActive(false);
-                generatatecustomer.childmalesofty.SetActive(false);
+                ordercandy = "candy";
+                orderbusuit = "biscuit";
+                malestraberry.SetActive(false);
+                childmalesofty.SetActive(false);
             }
-            if (this.x == 3)
+            if (x == 3)
             {
             }
 
@@ -113,37 +113,37 @@ public partial class generatatecustomer : MonoBehaviour {
         {
             customercountscript.customercount--;
 
-            generatatecustomer.femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            generatatecustomer.femalecustomer = Instantiate(generatatecustomer.femalecustomer) as GameObject;
-            generatatecustomer.femaleblueberry = generatatecustomer.femalecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.femalestrberry = generatatecustomer.femalecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.femalejuice = generatatecustomer.femalecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.femalesofty = generatatecustomer.femalecustomer.transform.GetChild(3).gameObject;
-            generatatecustomer.femalestraberryred = generatatecustomer.femalecustomer.transform.GetChild(4).gameObject;
+            femalecustomer = Resources.Load("femalecustomer") as GameObject;
+            femalecustomer = Instantiate(femalecustomer) as GameObject;
+            femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
+            femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
+            femalejuice = femalecustomer.transform.GetChild(2).gameObject;
+            femalesofty = femalecustomer.transform.GetChild(3).gameObject;
+            femalestraberryred = femalecustomer.transform.GetChild(4).gameObject;
             
-                if (this.x == 1)
+                if (x == 1)
                 {
-                    generatatecustomer.femaleblueberry.SetActive(false);
-                    generatatecustomer.femalestrberry.SetActive(false);
-                 generatatecustomer.orderstraberryred = "strawberry";
-                    generatatecustomer.femalejuice.SetActive(false);
-                    generatatecustomer.femalesofty.SetActive(false);
+                    femaleblueberry.SetActive(false);
+                    femalestrberry.SetActive(false);
+                 orderstraberryred = "strawberry";
+                    femalejuice.SetActive(false);
+                    femalesofty.SetActive(false);
 
                 }
-                if (this.x == 2)
+                if (x == 2)
                 {
-               generatatecustomer.femaleblueberry.SetActive(false);
-              generatatecustomer.femalestrberry.SetActive(false);
-              generatatecustomer.orderstraberryred = "strawberry";
-              generatatecustomer.femalejuice.SetActive(false);
-              generatatecustomer.femalesofty.SetActive(false);
+               femaleblueberry.SetActive(false);
+              femalestrberry.SetActive(false);
+              orderstraberryred = "strawberry";
+              femalejuice.SetActive(false);
+              femalesofty.SetActive(false);
 
 
                 }
-                if (this.x == 3)
+                if (x == 3)
                 {
-                    generatatecustomer.femaleblueberry.SetActive(false);
-                    generatatecustomer.femalejuice.SetActive(false);
+                    femaleblueberry.SetActive(false);
+                    femalejuice.SetActive(false);
 
                 }
 
@@ -157,38 +157,38 @@ public partial class generatatecustomer : MonoBehaviour {
         {
             customercountscript.customercount--;
 
-            generatatecustomer.malecustomer = Resources.Load("malecustomer") as GameObject;
-            generatatecustomer.malecustomer = Instantiate(generatatecustomer.malecustomer) as GameObject;
-            generatatecustomer.malebluebelly = generatatecustomer.malecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.malestraberry = generatatecustomer.malecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.malejuice = generatatecustomer.malecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.malesofty = generatatecustomer.malecustomer.transform.GetChild(3).gameObject;
+            malecustomer = Resources.Load("malecustomer") as GameObject;
+            malecustomer = Instantiate(malecustomer) as GameObject;
+            malebluebelly = malecustomer.transform.GetChild(0).gameObject;
+            malestraberry = malecustomer.transform.GetChild(1).gameObject;
+            malejuice = malecustomer.transform.GetChild(2).gameObject;
+            malesofty = malecustomer.transform.GetChild(3).gameObject;
             
                 gameplay.customerthree = "full";
-                if (this.x == 1)
+                if (x == 1)
                 {
-                        generatatecustomer.orderdimpletwo = "simplebugertwo";
-                        generatatecustomer.ordersimple = "simplebuger";
-                        generatatecustomer.malejuice.SetActive(false);
-                        generatatecustomer.malesofty.SetActive(false);
+                        orderdimpletwo = "simplebugertwo";
+                        ordersimple = "simplebuger";
+                        malejuice.SetActive(false);
+                        malesofty.SetActive(false);
 
 
                 }
-                if (this.x == 2)
+                if (x == 2)
                 {
 
-                         generatatecustomer.orderdimpletwo = "simplebugertwo";
-                         generatatecustomer.ordersimple = "simplebuger";
-                        generatatecustomer.malejuice.SetActive(false);
-                        generatatecustomer.malesofty.SetActive(false);
+                         orderdimpletwo = "simplebugertwo";
+                         ordersimple = "simplebuger";
+                        malejuice.SetActive(false);
+                        malesofty.SetActive(false);
 
 
 
                 }
-                if (this.x == 3)
+                if (x == 3)
                 {
-                    generatatecustomer.malebluebelly.SetActive(false);
-                    generatatecustomer.malesofty.SetActive(false);
+                    malebluebelly.SetActive(false);
+                    malesofty.SetActive(false);
                 }
         
 
@@ -200,38 +200,38 @@ public partial class generatatecustomer : MonoBehaviour {
         {
             customercountscript.customercount--;
 
-            generatatecustomer.femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            generatatecustomer.femalecustomer = Instantiate(generatatecustomer.femalecustomer) as GameObject;
-            generatatecustomer.femaleblueberry = generatatecustomer.femalecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.femalestrberry = generatatecustomer.femalecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.femalejuice = generatatecustomer.femalecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.femalesofty = generatatecustomer.femalecustomer.transform.GetChild(3).gameObject;
-            generatatecustomer.femalestraberryred = generatatecustomer.femalecustomer.transform.GetChild(4).gameObject;
+            femalecustomer = Resources.Load("femalecustomer") as GameObject;
+            femalecustomer = Instantiate(femalecustomer) as GameObject;
+            femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
+            femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
+            femalejuice = femalecustomer.transform.GetChild(2).gameObject;
+            femalesofty = femalecustomer.transform.GetChild(3).gameObject;
+            femalestraberryred = femalecustomer.transform.GetChild(4).gameObject;
             gameplay.customerfive = "full";
-            if (this.x == 1)
+            if (x == 1)
             {
 
-                generatatecustomer.orderdimpletwo = "simplebugertwo";
-                generatatecustomer.ordersimple = "simplebuger";
-                generatatecustomer.femalejuice.SetActive(false);
-                generatatecustomer.femalesofty.SetActive(false);
-                generatatecustomer.femalestraberryred.SetActive(false);
+                orderdimpletwo = "simplebugertwo";
+                ordersimple = "simplebuger";
+                femalejuice.SetActive(false);
+                femalesofty.SetActive(false);
+                femalestraberryred.SetActive(false);
             }
-            if (this.x == 2)
+            if (x == 2)
             {
-                generatatecustomer.orderdimpletwo = "simplebugertwo";
-                generatatecustomer.ordersimple = "simplebuger";
-                generatatecustomer.femalejuice.SetActive(false);
-                generatatecustomer.femalesofty.SetActive(false);
-                generatatecustomer.femalestraberryred.SetActive(false);
+                orderdimpletwo = "simplebugertwo";
+                ordersimple = "simplebuger";
+                femalejuice.SetActive(false);
+                femalesofty.SetActive(false);
+                femalestraberryred.SetActive(false);
 
 
 
             }
-            if (this.x == 3)
+            if (x == 3)
             {
-                generatatecustomer.femaleblueberry.SetActive(false);
-                generatatecustomer.femalejuice.SetActive(false);
+                femaleblueberry.SetActive(false);
+                femalejuice.SetActive(false);
 
             }
 
@@ -241,38 +241,38 @@ public partial class generatatecustomer : MonoBehaviour {
         {
             customercountscript.customercount--;
 
-            generatatecustomer.malecustomer = Resources.Load("malecustomer") as GameObject;
-            generatatecustomer.malecustomer = Instantiate(generatatecustomer.malecustomer) as GameObject;
-            generatatecustomer.malebluebelly = generatatecustomer.malecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.malestraberry = generatatecustomer.malecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.malejuice = generatatecustomer.malecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.malesofty = generatatecustomer.malecustomer.transform.GetChild(3).gameObject;
+            malecustomer = Resources.Load("malecustomer") as GameObject;
+            malecustomer = Instantiate(malecustomer) as GameObject;
+            malebluebelly = malecustomer.transform.GetChild(0).gameObject;
+            malestraberry = malecustomer.transform.GetChild(1).gameObject;
+            malejuice = malecustomer.transform.GetChild(2).gameObject;
+            malesofty = malecustomer.transform.GetChild(3).gameObject;
 
             gameplay.customerfour = "full";
-            if (this.x == 1)
+            if (x == 1)
             {
-                generatatecustomer.orderdimpletwo = "simplebugertwo";
-                generatatecustomer.ordersimple = "simplebuger";
-                generatatecustomer.malejuice.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                orderdimpletwo = "simplebugertwo";
+                ordersimple = "simplebuger";
+                malejuice.SetActive(false);
+                malesofty.SetActive(false);
 
 
             }
-            if (this.x == 2)
+            if (x == 2)
             {
 
-                generatatecustomer.orderdimpletwo = "simplebugertwo";
-                generatatecustomer.ordersimple = "simplebuger";
-                generatatecustomer.malejuice.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                orderdimpletwo = "simplebugertwo";
+                ordersimple = "simplebuger";
+                malejuice.SetActive(false);
+                malesofty.SetActive(false);
 
 
 
             }
-            if (this.x == 3)
+            if (x == 3)
             {
-                generatatecustomer.malebluebelly.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                malebluebelly.SetActive(false);
+                malesofty.SetActive(false);
             }
 
         }
@@ -281,37 +281,37 @@ public partial class generatatecustomer : MonoBehaviour {
         {
 
             customercountscript.customercount--;
-            generatatecustomer.femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            generatatecustomer.femalecustomer = Instantiate(generatatecustomer.femalecustomer) as GameObject;
-            generatatecustomer.femaleblueberry = generatatecustomer.femalecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.femalestrberry = generatatecustomer.femalecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.femalejuice = generatatecustomer.femalecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.femalesofty = generatatecustomer.femalecustomer.transform.GetChild(3).gameObject;
-            generatatecustomer.femalestraberryred = generatatecustomer.femalecustomer.transform.GetChild(4).gameObject;
-            if (this.x == 1)
+            femalecustomer = Resources.Load("femalecustomer") as GameObject;
+            femalecustomer = Instantiate(femalecustomer) as GameObject;
+            femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
+            femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
+            femalejuice = femalecustomer.transform.GetChild(2).gameObject;
+            femalesofty = femalecustomer.transform.GetChild(3).gameObject;
+            femalestraberryred = femalecustomer.transform.GetChild(4).gameObject;
+            if (x == 1)
             {
-                generatatecustomer.femaleblueberry.SetActive(false);
-                generatatecustomer.femalestrberry.SetActive(false);
-                generatatecustomer.orderstraberryred = "strawberry";
-                generatatecustomer.femalejuice.SetActive(false);
-                generatatecustomer.femalesofty.SetActive(false);
+                femaleblueberry.SetActive(false);
+                femalestrberry.SetActive(false);
+                orderstraberryred = "strawberry";
+                femalejuice.SetActive(false);
+                femalesofty.SetActive(false);
 
             }
-            if (this.x == 2)
+            if (x == 2)
             {
-                    generatatecustomer.femaleblueberry.SetActive(false);
-                     generatatecustomer.femalestrberry.SetActive(false);
-                    generatatecustomer.orderstraberryred = "strawberry";
-                    generatatecustomer.femalejuice.SetActive(false);
-                    generatatecustomer.femalesofty.SetActive(false);
+                    femaleblueberry.SetActive(false);
+                     femalestrberry.SetActive(false);
+                    orderstraberryred = "strawberry";
+                    femalejuice.SetActive(false);
+                    femalesofty.SetActive(false);
                     
 
 
             }
-            if (this.x == 3)
+            if (x == 3)
             {
-                generatatecustomer.femaleblueberry.SetActive(false);
-                generatatecustomer.femalejuice.SetActive(false);
+                femaleblueberry.SetActive(false);
+                femalejuice.SetActive(false);
 
             }
                 gameplay.customersix = "full";
@@ -322,35 +322,35 @@ public partial class generatatecustomer : MonoBehaviour {
         if (gameplay.customerseven == "empty")
         {
 
-            generatatecustomer.malecustomer = Resources.Load("malecustomer") as GameObject;
-            generatatecustomer.malecustomer = Instantiate(generatatecustomer.malecustomer) as GameObject;
-            generatatecustomer.malebluebelly = generatatecustomer.malecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.malestraberry = generatatecustomer.malecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.malejuice = generatatecustomer.malecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.malesofty = generatatecustomer.malecustomer.transform.GetChild(3).gameObject;
+            malecustomer = Resources.Load("malecustomer") as GameObject;
+            malecustomer = Instantiate(malecustomer) as GameObject;
+            malebluebelly = malecustomer.transform.GetChild(0).gameObject;
+            malestraberry = malecustomer.transform.GetChild(1).gameObject;
+            malejuice = malecustomer.transform.GetChild(2).gameObject;
+            malesofty = malecustomer.transform.GetChild(3).gameObject;
 
             gameplay.customerseven = "full";
 
             customercountscript.customercount--;
-            if (this.x == 1)
+            if (x == 1)
             {
-                generatatecustomer.ordersimple = "juice";
-                generatatecustomer.malebluebelly.SetActive(false);
-                generatatecustomer.malestraberry.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                ordersimple = "juice";
+                malebluebelly.SetActive(false);
+                malestraberry.SetActive(false);
+                malesofty.SetActive(false);
 
             }
-            if (this.x == 2)
+            if (x == 2)
             {
-                generatatecustomer.orderdimpletwo = "simplebugertwo";
-                generatatecustomer.ordersimple = "simplebuger";
-                generatatecustomer.malejuice.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                orderdimpletwo = "simplebugertwo";
+                ordersimple = "simplebuger";
+                malejuice.SetActive(false);
+                malesofty.SetActive(false);
             }
-            if (this.x == 3)
+            if (x == 3)
             {
-                generatatecustomer.malebluebelly.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                malebluebelly.SetActive(false);
+                malesofty.SetActive(false);
             }
 
 
@@ -360,37 +360,37 @@ public partial class generatatecustomer : MonoBehaviour {
         {
             customercountscript.customercount--;
 
-            generatatecustomer.femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            generatatecustomer.femalecustomer = Instantiate(generatatecustomer.femalecustomer) as GameObject;
-            generatatecustomer.femaleblueberry = generatatecustomer.femalecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.femalestrberry = generatatecustomer.femalecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.femalejuice = generatatecustomer.femalecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.femalesofty = generatatecustomer.femalecustomer.transform.GetChild(3).gameObject;
-            generatatecustomer.femalestraberryred = generatatecustomer.femalecustomer.transform.GetChild(4).gameObject;
+            femalecustomer = Resources.Load("femalecustomer") as GameObject;
+            femalecustomer = Instantiate(femalecustomer) as GameObject;
+            femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
+            femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
+            femalejuice = femalecustomer.transform.GetChild(2).gameObject;
+            femalesofty = femalecustomer.transform.GetChild(3).gameObject;
+            femalestraberryred = femalecustomer.transform.GetChild(4).gameObject;
           
-            if (this.x == 1)
+            if (x == 1)
             {
-                generatatecustomer.orderdimpletwo = "simplebugertwo";
-                generatatecustomer.ordersimple = "simplebuger";
-                generatatecustomer.femalejuice.SetActive(false);
-                generatatecustomer.femalesofty.SetActive(false);
-                generatatecustomer.femalestraberryred.SetActive(false);
+                orderdimpletwo = "simplebugertwo";
+                ordersimple = "simplebuger";
+                femalejuice.SetActive(false);
+                femalesofty.SetActive(false);
+                femalestraberryred.SetActive(false);
 
             }
-            if (this.x == 2)
+            if (x == 2)
             {
-                generatatecustomer.orderdimpletwo = "simplebugertwo";
-                generatatecustomer.ordersimple = "simplebuger";
-                generatatecustomer.femalejuice.SetActive(false);
-                generatatecustomer.femalesofty.SetActive(false);
-                generatatecustomer.femalestraberryred.SetActive(false);
+                orderdimpletwo = "simplebugertwo";
+                ordersimple = "simplebuger";
+                femalejuice.SetActive(false);
+                femalesofty.SetActive(false);
+                femalestraberryred.SetActive(false);
 
 
             }
-            if (this.x == 3)
+            if (x == 3)
             {
-                generatatecustomer.femaleblueberry.SetActive(false);
-                generatatecustomer.femalejuice.SetActive(false);
+                femaleblueberry.SetActive(false);
+                femalejuice.SetActive(false);
 
             }
             
@@ -402,34 +402,34 @@ public partial class generatatecustomer : MonoBehaviour {
         if (gameplay.customernine == "empty")
         {
 
-            generatatecustomer.malecustomer = Resources.Load("malecustomer") as GameObject;
-            generatatecustomer.malecustomer = Instantiate(generatatecustomer.malecustomer) as GameObject;
-            generatatecustomer.malebluebelly = generatatecustomer.malecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.malestraberry = generatatecustomer.malecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.malejuice = generatatecustomer.malecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.malesofty = generatatecustomer.malecustomer.transform.GetChild(3).gameObject;
+            malecustomer = Resources.Load("malecustomer") as GameObject;
+            malecustomer = Instantiate(malecustomer) as GameObject;
+            malebluebelly = malecustomer.transform.GetChild(0).gameObject;
+            malestraberry = malecustomer.transform.GetChild(1).gameObject;
+            malejuice = malecustomer.transform.GetChild(2).gameObject;
+            malesofty = malecustomer.transform.GetChild(3).gameObject;
 
             gameplay.customernine = "full";
             customercountscript.customercount--;
-            if (this.x == 1)
+            if (x == 1)
             {
-                generatatecustomer.ordersimple = "juice";
-                generatatecustomer.malebluebelly.SetActive(false);
-                generatatecustomer.malestraberry.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                ordersimple = "juice";
+                malebluebelly.SetActive(false);
+                malestraberry.SetActive(false);
+                malesofty.SetActive(false);
 
             }
-            if (this.x == 2)
+            if (x == 2)
             {
-                generatatecustomer.orderdimpletwo = "simplebugertwo";
-                generatatecustomer.ordersimple = "simplebuger";
-                generatatecustomer.malejuice.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                orderdimpletwo = "simplebugertwo";
+                ordersimple = "simplebuger";
+                malejuice.SetActive(false);
+                malesofty.SetActive(false);
             }
-            if (this.x == 3)
+            if (x == 3)
             {
-                generatatecustomer.malebluebelly.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                malebluebelly.SetActive(false);
+                malesofty.SetActive(false);
             }
 
 
@@ -439,40 +439,40 @@ public partial class generatatecustomer : MonoBehaviour {
         {
             customercountscript.customercount--;
 
-            generatatecustomer.femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            generatatecustomer.femalecustomer = Instantiate(generatatecustomer.femalecustomer) as GameObject;
-            generatatecustomer.femaleblueberry = generatatecustomer.femalecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.femalestrberry = generatatecustomer.femalecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.femalejuice = generatatecustomer.femalecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.femalesofty = generatatecustomer.femalecustomer.transform.GetChild(3).gameObject;
-            generatatecustomer.femalestraberryred = generatatecustomer.femalecustomer.transform.GetChild(4).gameObject;
+            femalecustomer = Resources.Load("femalecustomer") as GameObject;
+            femalecustomer = Instantiate(femalecustomer) as GameObject;
+            femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
+            femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
+            femalejuice = femalecustomer.transform.GetChild(2).gameObject;
+            femalesofty = femalecustomer.transform.GetChild(3).gameObject;
+            femalestraberryred = femalecustomer.transform.GetChild(4).gameObject;
 
 
 
-            if (this.x == 1)
+            if (x == 1)
             {
-                generatatecustomer.femaleblueberry.SetActive(false);
-                generatatecustomer.femalestrberry.SetActive(false);
-                generatatecustomer.orderstraberryred = "strawberry";
-                generatatecustomer.femalejuice.SetActive(false);
-                generatatecustomer.femalesofty.SetActive(false);
+                femaleblueberry.SetActive(false);
+                femalestrberry.SetActive(false);
+                orderstraberryred = "strawberry";
+                femalejuice.SetActive(false);
+                femalesofty.SetActive(false);
 
             }
-            if (this.x == 2)
+            if (x == 2)
             {
-                generatatecustomer.femaleblueberry.SetActive(false);
-                generatatecustomer.femalestrberry.SetActive(false);
-                generatatecustomer.orderstraberryred = "strawberry";
-                generatatecustomer.femalejuice.SetActive(false);
-                generatatecustomer.femalesofty.SetActive(false);
+                femaleblueberry.SetActive(false);
+                femalestrberry.SetActive(false);
+                orderstraberryred = "strawberry";
+                femalejuice.SetActive(false);
+                femalesofty.SetActive(false);
 
 
 
             }
-            if (this.x == 3)
+            if (x == 3)
             {
-                generatatecustomer.femaleblueberry.SetActive(false);
-                generatatecustomer.femalejuice.SetActive(false);
+                femaleblueberry.SetActive(false);
+                femalejuice.SetActive(false);
 
             }
             gameplay.customerten = "full";
@@ -482,36 +482,36 @@ public partial class generatatecustomer : MonoBehaviour {
         yield return new WaitForSeconds(7f);
         if (gameplay.customereleven == "empty")
         {
-            generatatecustomer.malecustomer = Resources.Load("malecustomer") as GameObject;
-            generatatecustomer.malecustomer = Instantiate(generatatecustomer.malecustomer) as GameObject;
-            generatatecustomer.malebluebelly = generatatecustomer.malecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.malestraberry = generatatecustomer.malecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.malejuice = generatatecustomer.malecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.malesofty = generatatecustomer.malecustomer.transform.GetChild(3).gameObject;
+            malecustomer = Resources.Load("malecustomer") as GameObject;
+            malecustomer = Instantiate(malecustomer) as GameObject;
+            malebluebelly = malecustomer.transform.GetChild(0).gameObject;
+            malestraberry = malecustomer.transform.GetChild(1).gameObject;
+            malejuice = malecustomer.transform.GetChild(2).gameObject;
+            malesofty = malecustomer.transform.GetChild(3).gameObject;
 
             gameplay.customereleven = "full";
 
             customercountscript.customercount--;
 
-            if (this.x == 1)
+            if (x == 1)
             {
-                generatatecustomer.ordersimple = "juice";
-                generatatecustomer.malebluebelly.SetActive(false);
-                generatatecustomer.malestraberry.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                ordersimple = "juice";
+                malebluebelly.SetActive(false);
+                malestraberry.SetActive(false);
+                malesofty.SetActive(false);
 
             }
-            if (this.x == 2)
+            if (x == 2)
             {
-                generatatecustomer.orderdimpletwo = "simplebugertwo";
-                generatatecustomer.ordersimple = "simplebuger";
-                generatatecustomer.malejuice.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                orderdimpletwo = "simplebugertwo";
+                ordersimple = "simplebuger";
+                malejuice.SetActive(false);
+                malesofty.SetActive(false);
             }
-            if (this.x == 3)
+            if (x == 3)
             {
-                generatatecustomer.malebluebelly.SetActive(false);
-                generatatecustomer.malesofty.SetActive(false);
+                malebluebelly.SetActive(false);
+                malesofty.SetActive(false);
             }
 
 
@@ -519,29 +519,29 @@ public partial class generatatecustomer : MonoBehaviour {
             yield return new WaitForSeconds(5f);
             if (gameplay.customerfourteen == "empty")
             {
-            generatatecustomer.childmalecustomer = Resources.Load("childmale") as GameObject;
-            generatatecustomer.childmalecustomer = Instantiate(generatatecustomer.childmalecustomer) as GameObject;
-            generatatecustomer.malecandy = generatatecustomer.childmalecustomer.transform.GetChild(0).gameObject;
-            generatatecustomer.malebuiscuit = generatatecustomer.childmalecustomer.transform.GetChild(1).gameObject;
-            generatatecustomer.malestraberry = generatatecustomer.childmalecustomer.transform.GetChild(2).gameObject;
-            generatatecustomer.childmalesofty = generatatecustomer.childmalecustomer.transform.GetChild(3).gameObject;
+            childmalecustomer = Resources.Load("childmale") as GameObject;
+            childmalecustomer = Instantiate(childmalecustomer) as GameObject;
+            malecandy = childmalecustomer.transform.GetChild(0).gameObject;
+            malebuiscuit = childmalecustomer.transform.GetChild(1).gameObject;
+            malestraberry = childmalecustomer.transform.GetChild(2).gameObject;
+            childmalesofty = childmalecustomer.transform.GetChild(3).gameObject;
             gameplay.customerfourteen = "full";
                     customercountscript.customercount--;
-                    if (this.x == 1)
+                    if (x == 1)
                     {
-                        generatatecustomer.ordercandy = "candy";
-                        generatatecustomer.malestraberry.SetActive(false);
-                        generatatecustomer.childmalesofty.SetActive(false);
-                        generatatecustomer.malebuiscuit.SetActive(false);
+                        ordercandy = "candy";
+                        malestraberry.SetActive(false);
+                        childmalesofty.SetActive(false);
+                        malebuiscuit.SetActive(false);
                     }
-                    if (this.x == 2)
+                    if (x == 2)
                     {
-                        generatatecustomer.ordercandy = "candy";
-                        generatatecustomer.orderbusuit = "biscuit";
-                        generatatecustomer.malestraberry.SetActive(false);
-                        generatatecustomer.childmalesofty.SetActive(false);
+                        ordercandy = "candy";
+                        orderbusuit = "biscuit";
+                        malestraberry.SetActive(false);
+                        childmalesofty.SetActive(false);
                     }
-                    if (this.x == 3)
+                    if (x == 3)
                     {
                     }
 
