@@ -18,7 +18,7 @@ public class bisuitgenerator : MonoBehaviour
     void OnMouseEnter() {
        if (this.gameObject.name == "buistict" && gameplay.buistictone=="empty") {
             biscuit = Resources.Load("buistictpref") as GameObject;
-			biscuit = Instantiate(biscuit) as GameObject;
+			biscuit = Instantiate(biscuit);
 			gameplay.buistictone="full";
             } 
     }

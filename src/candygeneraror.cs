@@ -18,7 +18,7 @@ public class candygeneraror : MonoBehaviour
     void OnMouseEnter() {
        if (this.gameObject.name == "candy" && gameplay.candyone=="empty") {
             candy = Resources.Load("candypref") as GameObject;
-			candy = Instantiate(candy) as GameObject;
+			candy = Instantiate(candy);
 			gameplay.candyone="full";
             } 
     }

@@ -34,7 +34,7 @@ public class childmaledestroy : MonoBehaviour
                gameplay.customertookfood +=1;
 
             coins = Resources.Load("coins") as GameObject;
-			coins = Instantiate(coins) as GameObject;
+			coins = Instantiate(coins);
             coins.transform.position=new Vector3(0f, 1f, 0f);
             gameplay.servedcustomer ++;
             }
@@ -43,7 +43,7 @@ public class childmaledestroy : MonoBehaviour
                Destroy(GameObject.Find("childmale(Clone)"));
                gameplay.customertookfood +=1;
             coins = Resources.Load("coins") as GameObject;
-			coins = Instantiate(coins) as GameObject;
+			coins = Instantiate(coins);
             coins.transform.position=new Vector3(0f, 1f, 0f);
             gameplay.servedcustomer ++;
             } 
@@ -52,7 +52,7 @@ public class childmaledestroy : MonoBehaviour
                Destroy(GameObject.Find("childmale(Clone)"));
                gameplay.customertookfood +=1;
             coins = Resources.Load("coins") as GameObject;
-			coins = Instantiate(coins) as GameObject;
+			coins = Instantiate(coins);
             coins.transform.position=new Vector3(0f, 1f, 0f);
             gameplay.servedcustomer ++;
             } 
@@ -61,7 +61,7 @@ public class childmaledestroy : MonoBehaviour
 			Destroy(this.gameObject);
             gameplay.customertookfood +=1;
             coins = Resources.Load("coins") as GameObject;
-			coins = Instantiate(coins) as GameObject;
+			coins = Instantiate(coins);
             coins.transform.position=new Vector3(0f, 1f, 0f);
             gameplay.servedcustomer ++;
         }
@@ -70,7 +70,7 @@ public class childmaledestroy : MonoBehaviour
 			Destroy(this.gameObject);
             gameplay.customertookfood +=1;
             coins = Resources.Load("coins") as GameObject;
-			coins = Instantiate(coins) as GameObject;
+			coins = Instantiate(coins);
             coins.transform.position=new Vector3(0f, 1f, 0f);
             gameplay.servedcustomer ++;
         }
@@ -79,7 +79,7 @@ public class childmaledestroy : MonoBehaviour
 			Destroy(this.gameObject);
             gameplay.customertookfood +=1;
             coins = Resources.Load("coins") as GameObject;
-			coins = Instantiate(coins) as GameObject;
+			coins = Instantiate(coins);
             coins.transform.position=new Vector3(0f, 1f, 0f);
             gameplay.servedcustomer ++;
         }

@@ -67,7 +67,7 @@ public class fishfry : MonoBehaviour
             Destroy(GameObject.Find("fish(Clone)"));
             Destroy(GameObject.Find("icecremecholatepref(Clone)"));
             fryplate = Resources.Load("fishplate") as GameObject;
-            fryplate = Instantiate(fryplate) as GameObject;
+            fryplate = Instantiate(fryplate);
         }
         else if (gameplay.icecremeboards1 == "full" && fry)
         {

@@ -66,7 +66,7 @@ public class fishfrytwo : MonoBehaviour
             Destroy(GameObject.Find("fishtwo(Clone)"));
             Destroy(GameObject.Find("icecremecholatepref(Clone)"));
             fryplate = Resources.Load("fishplate") as GameObject;
-            fryplate = Instantiate(fryplate) as GameObject;
+            fryplate = Instantiate(fryplate);
         }
         else if (gameplay.icecremeboards1 == "full" && fry)
         {

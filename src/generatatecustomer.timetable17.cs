@@ -13,7 +13,7 @@ public partial class generatatecustomer : MonoBehaviour {
         if (gameplay.customerthirteen == "empty")
         {
             childmalecustomer = Resources.Load("childmale") as GameObject;
-            childmalecustomer = Instantiate(childmalecustomer) as GameObject;
+            childmalecustomer = Instantiate(childmalecustomer);
             malecandy = childmalecustomer.transform.GetChild(0).gameObject;
             malebuiscuit = childmalecustomer.transform.GetChild(1).gameObject;
             malestraberry = childmalecustomer.transform.GetChild(2).gameObject;
@@ -46,7 +46,7 @@ public partial class generatatecustomer : MonoBehaviour {
 
 
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = Instantiate(malecustomer) as GameObject;
+            malecustomer = Instantiate(malecustomer);
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
             malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -81,7 +81,7 @@ public partial class generatatecustomer : MonoBehaviour {
         if (gameplay.customertweleve == "empty")
         {
             childmalecustomer = Resources.Load("childmale") as GameObject;
-            childmalecustomer = Instantiate(childmalecustomer) as GameObject;
+            childmalecustomer = Instantiate(childmalecustomer);
             malecandy = childmalecustomer.transform.GetChild(0).gameObject;
             malebuiscuit = childmalecustomer.transform.GetChild(1).gameObject;
             malestraberry = childmalecustomer.transform.GetChild(2).gameObject;
@@ -114,7 +114,7 @@ public partial class generatatecustomer : MonoBehaviour {
             customercountscript.customercount--;
 
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = Instantiate(femalecustomer) as GameObject;
+            femalecustomer = Instantiate(femalecustomer);
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
             femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -158,7 +158,7 @@ public partial class generatatecustomer : MonoBehaviour {
             customercountscript.customercount--;
 
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = Instantiate(malecustomer) as GameObject;
+            malecustomer = Instantiate(malecustomer);
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
             malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -201,7 +201,7 @@ public partial class generatatecustomer : MonoBehaviour {
             customercountscript.customercount--;
 
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = Instantiate(femalecustomer) as GameObject;
+            femalecustomer = Instantiate(femalecustomer);
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
             femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -242,7 +242,7 @@ public partial class generatatecustomer : MonoBehaviour {
             customercountscript.customercount--;
 
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = Instantiate(malecustomer) as GameObject;
+            malecustomer = Instantiate(malecustomer);
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
             malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -282,7 +282,7 @@ public partial class generatatecustomer : MonoBehaviour {
 
             customercountscript.customercount--;
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = Instantiate(femalecustomer) as GameObject;
+            femalecustomer = Instantiate(femalecustomer);
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
             femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -323,7 +323,7 @@ public partial class generatatecustomer : MonoBehaviour {
         {
 
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = Instantiate(malecustomer) as GameObject;
+            malecustomer = Instantiate(malecustomer);
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
             malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -361,7 +361,7 @@ public partial class generatatecustomer : MonoBehaviour {
             customercountscript.customercount--;
 
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = Instantiate(femalecustomer) as GameObject;
+            femalecustomer = Instantiate(femalecustomer);
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
             femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -403,7 +403,7 @@ public partial class generatatecustomer : MonoBehaviour {
         {
 
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = Instantiate(malecustomer) as GameObject;
+            malecustomer = Instantiate(malecustomer);
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
             malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -440,7 +440,7 @@ public partial class generatatecustomer : MonoBehaviour {
             customercountscript.customercount--;
 
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = Instantiate(femalecustomer) as GameObject;
+            femalecustomer = Instantiate(femalecustomer);
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
             femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -483,7 +483,7 @@ public partial class generatatecustomer : MonoBehaviour {
         if (gameplay.customereleven == "empty")
         {
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = Instantiate(malecustomer) as GameObject;
+            malecustomer = Instantiate(malecustomer);
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
             malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -520,7 +520,7 @@ public partial class generatatecustomer : MonoBehaviour {
             if (gameplay.customerfourteen == "empty")
             {
             childmalecustomer = Resources.Load("childmale") as GameObject;
-            childmalecustomer = Instantiate(childmalecustomer) as GameObject;
+            childmalecustomer = Instantiate(childmalecustomer);
             malecandy = childmalecustomer.transform.GetChild(0).gameObject;
             malebuiscuit = childmalecustomer.transform.GetChild(1).gameObject;
             malestraberry = childmalecustomer.transform.GetChild(2).gameObject;

@@ -9,7 +9,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if (gameplay.customerthirteen == "empty")
 		{
 			childmalecustomer = Resources.Load("childmale") as GameObject;
-			childmalecustomer = Instantiate(childmalecustomer) as GameObject; 
+			childmalecustomer = Instantiate(childmalecustomer); 
 			malecandy = childmalecustomer.transform.GetChild(0).gameObject;
 			malebuiscuit = childmalecustomer.transform.GetChild(1).gameObject;
 			malestraberry = childmalecustomer.transform.GetChild (2).gameObject;
@@ -41,7 +41,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if ( gameplay.customerone == "empty")
 		{
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject; 
+			malecustomer = Instantiate(malecustomer); 
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 
 			malestraberry = malecustomer.transform.GetChild (1).gameObject;
@@ -72,7 +72,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if (gameplay.customertweleve == "empty")
 		{
 			childmalecustomer = Resources.Load("childmale") as GameObject;
-			childmalecustomer = Instantiate(childmalecustomer) as GameObject; 
+			childmalecustomer = Instantiate(childmalecustomer); 
 			malecandy = childmalecustomer.transform.GetChild(0).gameObject;
 			malebuiscuit = childmalecustomer.transform.GetChild(1).gameObject;
 			malestraberry = childmalecustomer.transform.GetChild (2).gameObject;
@@ -100,7 +100,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if (gameplay.customertwo == "empty") {
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer = Instantiate(femalecustomer) as GameObject; 
+			femalecustomer = Instantiate(femalecustomer); 
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 
 			femalestrberry = femalecustomer.transform.GetChild (1).gameObject;
@@ -134,7 +134,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if (gameplay.customerthree == "empty") {
 			customercountscript.customercount--;
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject; 
+			malecustomer = Instantiate(malecustomer); 
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 
 			malestraberry = malecustomer.transform.GetChild (1).gameObject;
@@ -165,7 +165,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if (gameplay.customerfive == "empty") {
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer = Instantiate(femalecustomer) as GameObject; 
+			femalecustomer = Instantiate(femalecustomer); 
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 
 			femalestrberry = femalecustomer.transform.GetChild (1).gameObject;
@@ -197,7 +197,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if (gameplay.customerfour == "empty") {
 			customercountscript.customercount--;
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject; 
+			malecustomer = Instantiate(malecustomer); 
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 
 			malestraberry = malecustomer.transform.GetChild (1).gameObject;
@@ -227,7 +227,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if (gameplay.customersix == "empty") {
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer = Instantiate(femalecustomer) as GameObject; 
+			femalecustomer = Instantiate(femalecustomer); 
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 
 			femalestrberry = femalecustomer.transform.GetChild (1).gameObject;
@@ -260,7 +260,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		yield return new WaitForSeconds(8f);
 		if (gameplay.customerseven == "empty") {
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject; 
+			malecustomer = Instantiate(malecustomer); 
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 
 			malestraberry = malecustomer.transform.GetChild (1).gameObject;
@@ -292,7 +292,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if (gameplay.customereight == "empty") {
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer = Instantiate(femalecustomer) as GameObject; 
+			femalecustomer = Instantiate(femalecustomer); 
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 
 			femalestrberry = femalecustomer.transform.GetChild (1).gameObject;
@@ -323,7 +323,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		yield return new WaitForSeconds(8f);
 		if (gameplay.customernine == "empty") {
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject; 
+			malecustomer = Instantiate(malecustomer); 
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 
 			malestraberry = malecustomer.transform.GetChild (1).gameObject;
@@ -353,7 +353,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if (gameplay.customerten == "empty") {
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer = Instantiate(femalecustomer) as GameObject; 
+			femalecustomer = Instantiate(femalecustomer); 
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 
 			femalestrberry = femalecustomer.transform.GetChild (1).gameObject;
@@ -386,7 +386,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		yield return new WaitForSeconds(7f);
 		if (gameplay.customereleven == "empty") {
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject; 
+			malecustomer = Instantiate(malecustomer); 
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 
 			malestraberry = malecustomer.transform.GetChild (1).gameObject;
@@ -417,7 +417,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if (gameplay.customerfourteen == "empty")
 		{
 			childmalecustomer = Resources.Load("childmale") as GameObject;
-			childmalecustomer = Instantiate(childmalecustomer) as GameObject; 
+			childmalecustomer = Instantiate(childmalecustomer); 
 			malecandy = childmalecustomer.transform.GetChild(0).gameObject;
 			malebuiscuit = childmalecustomer.transform.GetChild(1).gameObject;
 			malestraberry = childmalecustomer.transform.GetChild (2).gameObject;

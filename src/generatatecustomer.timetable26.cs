@@ -8,7 +8,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (2.0f);
 		if(gameplay.customerone=="empty"){
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer =(GameObject)Instantiate (malecustomer);
+			malecustomer =Instantiate (malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -47,7 +47,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (2.0f);
 		if(gameplay.customerthirteen=="empty"){
 			childmalecustomer = Resources.Load("childmale") as GameObject;
-			childmalecustomer =(GameObject)Instantiate (childmalecustomer);
+			childmalecustomer =Instantiate (childmalecustomer);
 			malecandy=childmalecustomer.transform.GetChild(0).gameObject;
 			malebuiscuit=childmalecustomer.transform.GetChild(1).gameObject;
 			malestraberry=childmalecustomer.transform.GetChild(2).gameObject;
@@ -84,7 +84,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (6.0f);
 		if(gameplay.customerone=="empty"){
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer =(GameObject)Instantiate (malecustomer);
+			malecustomer =Instantiate (malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -118,7 +118,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (8.0f);
 		if(gameplay.customertweleve=="empty"){
 			childmalecustomer = Resources.Load("childmale") as GameObject;
-			childmalecustomer =(GameObject)Instantiate (childmalecustomer);
+			childmalecustomer =Instantiate (childmalecustomer);
 			malecandy=childmalecustomer.transform.GetChild(0).gameObject;
 			malebuiscuit=childmalecustomer.transform.GetChild(1).gameObject;
 			malestraberry=childmalecustomer.transform.GetChild(2).gameObject;
@@ -156,7 +156,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		if(gameplay.customertwo=="empty"){
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer =(GameObject)Instantiate (femalecustomer);
+			femalecustomer =Instantiate (femalecustomer);
 			femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -198,7 +198,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		if(gameplay.customerthree=="empty"){
 			customercountscript.customercount--;
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer =(GameObject)Instantiate (malecustomer);
+			malecustomer =Instantiate (malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -236,7 +236,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (8.0f);
 		if(gameplay.customerfifteen=="empty"){
 			childmalecustomer = Resources.Load("childmale") as GameObject;
-			childmalecustomer =(GameObject)Instantiate (childmalecustomer);
+			childmalecustomer =Instantiate (childmalecustomer);
 			malecandy=childmalecustomer.transform.GetChild(0).gameObject;
 			malebuiscuit=childmalecustomer.transform.GetChild(1).gameObject;
 			malestraberry=childmalecustomer.transform.GetChild(2).gameObject;
@@ -274,7 +274,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		if(gameplay.customerfive=="empty"){
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer =(GameObject)Instantiate (femalecustomer);
+			femalecustomer =Instantiate (femalecustomer);
 			femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -315,7 +315,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (7.0f);
 		if(gameplay.customerfifteen=="empty"){
 			childmalecustomer = Resources.Load("childmale") as GameObject;
-			childmalecustomer =(GameObject)Instantiate (childmalecustomer);
+			childmalecustomer =Instantiate (childmalecustomer);
 			malecandy=childmalecustomer.transform.GetChild(0).gameObject;
 			malebuiscuit=childmalecustomer.transform.GetChild(1).gameObject;
 			malestraberry=childmalecustomer.transform.GetChild(2).gameObject;
@@ -353,7 +353,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		if(gameplay.customerfour=="empty"){
 			customercountscript.customercount--;
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer =(GameObject)Instantiate (malecustomer);
+			malecustomer =Instantiate (malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -383,7 +383,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (8.0f);
 		if(gameplay.customersixteen=="empty"){
 			childmalecustomer = Resources.Load("childmale") as GameObject;
-			childmalecustomer =(GameObject)Instantiate (childmalecustomer);
+			childmalecustomer =Instantiate (childmalecustomer);
 			malecandy=childmalecustomer.transform.GetChild(0).gameObject;
 			malebuiscuit=childmalecustomer.transform.GetChild(1).gameObject;
 			malestraberry=childmalecustomer.transform.GetChild(2).gameObject;
@@ -422,7 +422,7 @@ public partial class generatatecustomer : MonoBehaviour{
 			customercountscript.customercount--;
 			gameplay.customersix="full";
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer =(GameObject)Instantiate (femalecustomer);
+			femalecustomer =Instantiate (femalecustomer);
 			femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -462,7 +462,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (8.0f);
 		if(gameplay.customerseven=="empty"){
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer =(GameObject)Instantiate (malecustomer);
+			malecustomer =Instantiate (malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -497,7 +497,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		if(gameplay.customereight=="empty"){
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer =(GameObject)Instantiate (femalecustomer);
+			femalecustomer =Instantiate (femalecustomer);
 			femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -537,7 +537,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (8.0f);
 		if(gameplay.customernine=="empty"){
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer =(GameObject)Instantiate (malecustomer);
+			malecustomer =Instantiate (malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -572,7 +572,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		if(gameplay.customerten=="empty"){
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer =(GameObject)Instantiate (femalecustomer);
+			femalecustomer =Instantiate (femalecustomer);
 			femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -610,7 +610,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (7.0f);
 		if(gameplay.customereleven=="empty"){
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer =(GameObject)Instantiate (malecustomer);
+			malecustomer =Instantiate (malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -644,7 +644,7 @@ public partial class generatatecustomer : MonoBehaviour{
 		yield return new WaitForSeconds (10.0f);
 		if(gameplay.customerfourteen=="empty"){
 			childmalecustomer = Resources.Load("childmale") as GameObject;
-			childmalecustomer =(GameObject)Instantiate (childmalecustomer);
+			childmalecustomer =Instantiate (childmalecustomer);
 			malecandy=childmalecustomer.transform.GetChild(0).gameObject;
 			malebuiscuit=childmalecustomer.transform.GetChild(1).gameObject;
 			malestraberry=childmalecustomer.transform.GetChild(2).gameObject;

@@ -33,7 +33,7 @@ public partial class generatatecustomer : MonoBehaviour
 			// clone, so afterwards it refers to the instance. If the resource is missing, the cast
 			// yields null and Instantiate throws, which ends the coroutine here.
 			childmalecustomer = Resources.Load("childmale") as GameObject;
-			childmalecustomer = Instantiate(childmalecustomer) as GameObject;
+			childmalecustomer = Instantiate(childmalecustomer);
 			// Children are read by position, so the childmale prefab must keep its item children
 			// in this order, and fewer than four children makes GetChild throw. The field
 			// malestraberry is also used for the male customer's child 1, so later male spawns
@@ -80,7 +80,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{	
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer = Instantiate(femalecustomer) as GameObject;
+			femalecustomer = Instantiate(femalecustomer);
 			// The female prefab must have at least five children, with indexes 0–4 bound to
 			// blueberry, strberry, juice, softy and straberryred in that order.
 			femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
@@ -135,7 +135,7 @@ public partial class generatatecustomer : MonoBehaviour
 			// The same load-then-clone pattern is used for the male prefab, whose children 0–3
 			// must be bluebelly, straberry, juice and softy.
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -177,7 +177,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer = Instantiate(femalecustomer) as GameObject;
+			femalecustomer = Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -222,7 +222,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -257,7 +257,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;  
-			femalecustomer = Instantiate(femalecustomer) as GameObject;
+			femalecustomer = Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -298,7 +298,7 @@ public partial class generatatecustomer : MonoBehaviour
 		if (gameplay.customerseven == "empty") 
 		{
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -337,7 +337,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;  
-			femalecustomer = Instantiate(femalecustomer) as GameObject;
+			femalecustomer = Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -378,7 +378,7 @@ public partial class generatatecustomer : MonoBehaviour
 		if (gameplay.customernine == "empty") 
 		{
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -415,7 +415,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;  
-			femalecustomer = Instantiate(femalecustomer) as GameObject;
+			femalecustomer = Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -455,7 +455,7 @@ public partial class generatatecustomer : MonoBehaviour
 		if (gameplay.customereleven == "empty")
 		{
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -505,7 +505,7 @@ public partial class generatatecustomer : MonoBehaviour
 		if (gameplay.customerone=="empty") 
 		{
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -542,7 +542,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;  
-			femalecustomer = Instantiate(femalecustomer) as GameObject;
+			femalecustomer = Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -584,7 +584,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -618,7 +618,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;
-			femalecustomer = Instantiate(femalecustomer) as GameObject;
+			femalecustomer = Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -659,7 +659,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -694,7 +694,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;  
-			femalecustomer = Instantiate(femalecustomer) as GameObject;
+			femalecustomer = Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -735,7 +735,7 @@ public partial class generatatecustomer : MonoBehaviour
 		if (gameplay.customerseven == "empty") 
 		{
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -772,7 +772,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;  
-			femalecustomer = Instantiate(femalecustomer) as GameObject;
+			femalecustomer = Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -813,7 +813,7 @@ public partial class generatatecustomer : MonoBehaviour
 		if (gameplay.customernine == "empty") 
 		{
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;
@@ -849,7 +849,7 @@ public partial class generatatecustomer : MonoBehaviour
 		{
 			customercountscript.customercount--;
 			femalecustomer = Resources.Load("femalecustomer") as GameObject;  
-			femalecustomer = Instantiate(femalecustomer) as GameObject;
+			femalecustomer = Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild(2).gameObject;
@@ -889,7 +889,7 @@ public partial class generatatecustomer : MonoBehaviour
 		if (gameplay.customereleven == "empty")
 		{
 			malecustomer = Resources.Load("malecustomer") as GameObject;
-			malecustomer = Instantiate(malecustomer) as GameObject;
+			malecustomer = Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild(0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild(2).gameObject;

@@ -36,7 +36,7 @@ private IEnumerator DoSomethingsecondthird() {
 			// Because the field is then overwritten with that copy, malecustomer refers to the
 			// spawned customer, not the asset.
 			malecustomer=Resources.Load("malecustomer") as GameObject;
-			malecustomer= Instantiate<GameObject>(malecustomer);
+			malecustomer= Instantiate(malecustomer);
 			// Children are found by index, so the male prefab needs at least four children in this
 			// order: 0 malebluebelly, 1 malestraberry, 2 malejuice, 3 malesofty. Reordering them
 			// in the prefab changes which item each order shows.
@@ -74,7 +74,7 @@ private IEnumerator DoSomethingsecondthird() {
 			// between, the order of these steps has no visible effect.
 			customercountscript.customercount--;
 			femalecustomer=Resources.Load("femalecustomer") as GameObject;
-			femalecustomer= Instantiate<GameObject>(femalecustomer);
+			femalecustomer= Instantiate(femalecustomer);
 			// The female prefab needs at least five children, indexed 0 femaleblueberry, 1
 			// femalestrberry, 2 femalejuice, 3 femalesofty, 4 femalestraberryred.
 			femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
@@ -109,7 +109,7 @@ private IEnumerator DoSomethingsecondthird() {
 			if(gameplay.customerthree=="empty"){
 			customercountscript.customercount--;
 			malecustomer=Resources.Load("malecustomer") as GameObject;
-			malecustomer= Instantiate<GameObject>(malecustomer);
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -138,7 +138,7 @@ private IEnumerator DoSomethingsecondthird() {
 			if(gameplay.customerfive=="empty"){
 				customercountscript.customercount--;
 				femalecustomer=Resources.Load("femalecustomer") as GameObject;
-				femalecustomer= Instantiate<GameObject>(femalecustomer);
+				femalecustomer= Instantiate(femalecustomer);
 				femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 				femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 				femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -173,7 +173,7 @@ private IEnumerator DoSomethingsecondthird() {
 				if(gameplay.customerfour=="empty"){
 				customercountscript.customercount--;
 				malecustomer=Resources.Load("malecustomer") as GameObject;
-				malecustomer= Instantiate<GameObject>(malecustomer);
+				malecustomer= Instantiate(malecustomer);
 				malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 				malestraberry=malecustomer.transform.GetChild(1).gameObject;
 				malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -201,7 +201,7 @@ private IEnumerator DoSomethingsecondthird() {
 				if(gameplay.customersix=="empty"){
 				customercountscript.customercount--;
 				femalecustomer=Resources.Load("femalecustomer") as GameObject;
-				femalecustomer= Instantiate<GameObject>(femalecustomer);
+				femalecustomer= Instantiate(femalecustomer);
 				femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 				femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 				femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -230,7 +230,7 @@ private IEnumerator DoSomethingsecondthird() {
 				// seat is revisited.
 				if(gameplay.customerseven=="empty"){
 				malecustomer=Resources.Load("malecustomer") as GameObject;
-				malecustomer= Instantiate<GameObject>(malecustomer);
+				malecustomer= Instantiate(malecustomer);
 				malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 				malestraberry=malecustomer.transform.GetChild(1).gameObject;
 				malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -269,7 +269,7 @@ private IEnumerator DoSomethingsecondthird() {
 		yield return new WaitForSeconds(2); 
 		if(gameplay.customerone=="empty"){
 			malecustomer=Resources.Load("malecustomer") as GameObject;
-			malecustomer= Instantiate<GameObject>(malecustomer);
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -296,7 +296,7 @@ private IEnumerator DoSomethingsecondthird() {
 		if(gameplay.customertwo=="empty"){
 			customercountscript.customercount--;
 			femalecustomer=Resources.Load("femalecustomer") as GameObject;
-			femalecustomer= Instantiate<GameObject>(femalecustomer);
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -326,7 +326,7 @@ private IEnumerator DoSomethingsecondthird() {
 			if(gameplay.customerthree=="empty"){
 			customercountscript.customercount--;
 			malecustomer=Resources.Load("malecustomer") as GameObject;
-			malecustomer= Instantiate<GameObject>(malecustomer);
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -352,7 +352,7 @@ private IEnumerator DoSomethingsecondthird() {
 			if(gameplay.customerfive=="empty"){
 				customercountscript.customercount--;
 				femalecustomer=Resources.Load("femalecustomer") as GameObject;
-				femalecustomer= Instantiate<GameObject>(femalecustomer);
+				femalecustomer= Instantiate(femalecustomer);
 				femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 				femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 				femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -384,7 +384,7 @@ private IEnumerator DoSomethingsecondthird() {
 				if(gameplay.customerfour=="empty"){
 				customercountscript.customercount--;
 				malecustomer=Resources.Load("malecustomer") as GameObject;
-				malecustomer= Instantiate<GameObject>(malecustomer);
+				malecustomer= Instantiate(malecustomer);
 				malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 				malestraberry=malecustomer.transform.GetChild(1).gameObject;
 				malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -412,7 +412,7 @@ private IEnumerator DoSomethingsecondthird() {
 				if(gameplay.customersix=="empty"){
 				customercountscript.customercount--;
 				femalecustomer=Resources.Load("femalecustomer") as GameObject;
-				femalecustomer= Instantiate<GameObject>(femalecustomer);
+				femalecustomer= Instantiate(femalecustomer);
 				femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 				femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 				femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -441,7 +441,7 @@ private IEnumerator DoSomethingsecondthird() {
 				// arrival at about 54 seconds.
 				if(gameplay.customerseven=="empty"){
 				malecustomer=Resources.Load("malecustomer") as GameObject;
-				malecustomer= Instantiate<GameObject>(malecustomer);
+				malecustomer= Instantiate(malecustomer);
 				malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 				malestraberry=malecustomer.transform.GetChild(1).gameObject;
 				malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -476,7 +476,7 @@ private IEnumerator DoSomethingsecondthird() {
 		yield return new WaitForSeconds(2); 
 		if(gameplay.customerone=="empty"){
 			malecustomer=Resources.Load("malecustomer") as GameObject;
-			malecustomer= Instantiate<GameObject>(malecustomer);
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -502,7 +502,7 @@ private IEnumerator DoSomethingsecondthird() {
 		if(gameplay.customertwo=="empty"){
 			customercountscript.customercount--;
 			femalecustomer=Resources.Load("femalecustomer") as GameObject;
-			femalecustomer= Instantiate<GameObject>(femalecustomer);
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 			femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -533,7 +533,7 @@ private IEnumerator DoSomethingsecondthird() {
 			if(gameplay.customerthree=="empty"){
 			customercountscript.customercount--;
 			malecustomer=Resources.Load("malecustomer") as GameObject;
-			malecustomer= Instantiate<GameObject>(malecustomer);
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 			malestraberry=malecustomer.transform.GetChild(1).gameObject;
 			malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -560,7 +560,7 @@ private IEnumerator DoSomethingsecondthird() {
 			if(gameplay.customerfive=="empty"){
 				customercountscript.customercount--;
 				femalecustomer=Resources.Load("femalecustomer") as GameObject;
-				femalecustomer= Instantiate<GameObject>(femalecustomer);
+				femalecustomer= Instantiate(femalecustomer);
 				femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 				femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 				femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -594,7 +594,7 @@ private IEnumerator DoSomethingsecondthird() {
 				if(gameplay.customerfour=="empty"){
 				customercountscript.customercount--;
 				malecustomer=Resources.Load("malecustomer") as GameObject;
-				malecustomer= Instantiate<GameObject>(malecustomer);
+				malecustomer= Instantiate(malecustomer);
 				malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 				malestraberry=malecustomer.transform.GetChild(1).gameObject;
 				malejuice=malecustomer.transform.GetChild(2).gameObject;
@@ -624,7 +624,7 @@ private IEnumerator DoSomethingsecondthird() {
 				// between, this ordering changes nothing observable.
 				gameplay.customersix="full";
 				femalecustomer=Resources.Load("femalecustomer") as GameObject;
-				femalecustomer= Instantiate<GameObject>(femalecustomer);
+				femalecustomer= Instantiate(femalecustomer);
 				femaleblueberry=femalecustomer.transform.GetChild(0).gameObject;
 				femalestrberry=femalecustomer.transform.GetChild(1).gameObject;
 				femalejuice=femalecustomer.transform.GetChild(2).gameObject;
@@ -653,7 +653,7 @@ private IEnumerator DoSomethingsecondthird() {
 			yield return new WaitForSeconds(8);
 				if(gameplay.customerseven=="empty"){
 				malecustomer=Resources.Load("malecustomer") as GameObject;
-				malecustomer= Instantiate<GameObject>(malecustomer);
+				malecustomer= Instantiate(malecustomer);
 				malebluebelly=malecustomer.transform.GetChild(0).gameObject;
 				malestraberry=malecustomer.transform.GetChild(1).gameObject;
 				malejuice=malecustomer.transform.GetChild(2).gameObject;

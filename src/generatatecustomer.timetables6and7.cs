@@ -37,7 +37,7 @@ public partial class generatatecustomer : MonoBehaviour
             // loaded again at every spawn. A prefab named "malecustomer" must exist under a
             // Resources folder, or the Instantiate call fails.
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = (GameObject)Instantiate(malecustomer);
+            malecustomer = Instantiate(malecustomer);
 
             // The male prefab's children are taken by position, 0 to 3. Reordering the children in
             // the prefab would change which items each x case hides.
@@ -95,7 +95,7 @@ public partial class generatatecustomer : MonoBehaviour
             // without a yield, so it still finishes within one frame.
             customercountscript.customercount--;
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = (GameObject)Instantiate(femalecustomer);
+            femalecustomer = Instantiate(femalecustomer);
 
             // The female prefab has five children used by position, 0 to 4, one more than the male
             // prefab.
@@ -139,7 +139,7 @@ public partial class generatatecustomer : MonoBehaviour
         {
             customercountscript.customercount--;
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = (GameObject)Instantiate(malecustomer);
+            malecustomer = Instantiate(malecustomer);
 
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
@@ -179,7 +179,7 @@ public partial class generatatecustomer : MonoBehaviour
         {
             customercountscript.customercount--;
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = (GameObject)Instantiate(femalecustomer);
+            femalecustomer = Instantiate(femalecustomer);
 
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
@@ -217,7 +217,7 @@ public partial class generatatecustomer : MonoBehaviour
         {
             customercountscript.customercount--;
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = (GameObject)Instantiate(malecustomer);
+            malecustomer = Instantiate(malecustomer);
 
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
@@ -254,7 +254,7 @@ public partial class generatatecustomer : MonoBehaviour
             // state when the block ends, because nothing yields inside it.
             gameplay.customersix = "full";
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = (GameObject)Instantiate(femalecustomer);
+            femalecustomer = Instantiate(femalecustomer);
 
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
@@ -290,7 +290,7 @@ public partial class generatatecustomer : MonoBehaviour
         if (gameplay.customerseven == "empty")
         {
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = (GameObject)Instantiate(malecustomer);
+            malecustomer = Instantiate(malecustomer);
 
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
@@ -331,7 +331,7 @@ public partial class generatatecustomer : MonoBehaviour
             customercountscript.customercount--;
             gameplay.customereight = "full";
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = (GameObject)Instantiate(femalecustomer);
+            femalecustomer = Instantiate(femalecustomer);
 
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
@@ -380,7 +380,7 @@ public partial class generatatecustomer : MonoBehaviour
         if (gameplay.customerone == "empty")
         {
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = (GameObject)Instantiate(malecustomer);
+            malecustomer = Instantiate(malecustomer);
 
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
@@ -422,7 +422,7 @@ public partial class generatatecustomer : MonoBehaviour
         {
             customercountscript.customercount--;
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = (GameObject)Instantiate(femalecustomer);
+            femalecustomer = Instantiate(femalecustomer);
 
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
@@ -462,7 +462,7 @@ public partial class generatatecustomer : MonoBehaviour
         {
             customercountscript.customercount--;
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = (GameObject)Instantiate(malecustomer);
+            malecustomer = Instantiate(malecustomer);
 
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
@@ -500,7 +500,7 @@ public partial class generatatecustomer : MonoBehaviour
         {
             customercountscript.customercount--;
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = (GameObject)Instantiate(femalecustomer);
+            femalecustomer = Instantiate(femalecustomer);
 
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
@@ -540,7 +540,7 @@ public partial class generatatecustomer : MonoBehaviour
         {
             customercountscript.customercount--;
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = (GameObject)Instantiate(malecustomer);
+            malecustomer = Instantiate(malecustomer);
 
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
@@ -575,7 +575,7 @@ public partial class generatatecustomer : MonoBehaviour
             customercountscript.customercount--;
             gameplay.customersix = "full";
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = (GameObject)Instantiate(femalecustomer);
+            femalecustomer = Instantiate(femalecustomer);
 
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
@@ -611,7 +611,7 @@ public partial class generatatecustomer : MonoBehaviour
         if (gameplay.customerseven == "empty")
         {
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = (GameObject)Instantiate(malecustomer);
+            malecustomer = Instantiate(malecustomer);
 
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;
@@ -649,7 +649,7 @@ public partial class generatatecustomer : MonoBehaviour
         {
             customercountscript.customercount--;
             femalecustomer = Resources.Load("femalecustomer") as GameObject;
-            femalecustomer = (GameObject)Instantiate(femalecustomer);
+            femalecustomer = Instantiate(femalecustomer);
 
             femaleblueberry = femalecustomer.transform.GetChild(0).gameObject;
             femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
@@ -688,7 +688,7 @@ public partial class generatatecustomer : MonoBehaviour
         if (gameplay.customernine == "empty")
         {
             malecustomer = Resources.Load("malecustomer") as GameObject;
-            malecustomer = (GameObject)Instantiate(malecustomer);
+            malecustomer = Instantiate(malecustomer);
 
             malebluebelly = malecustomer.transform.GetChild(0).gameObject;
             malestraberry = malecustomer.transform.GetChild(1).gameObject;

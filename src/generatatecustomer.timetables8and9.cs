@@ -34,7 +34,7 @@ public partial class generatatecustomer : MonoBehaviour {
 			// The prefab must be in a Resources folder. The loaded asset is replaced in
 			// malecustomer by the instance on the next line, so every male spawn loads it again.
 			malecustomer = Resources.Load ("malecustomer") as GameObject;
-			malecustomer= Instantiate(malecustomer) as GameObject;
+			malecustomer= Instantiate(malecustomer);
 			// The code relies on child order: indices 0 to 3 are read as the blueberry,
 			// strawberry, juice and soft icons. Reordering the prefab's children changes which
 			// icons each branch hides. These fields always point at the most recently spawned
@@ -84,7 +84,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customertwo == "empty"){
 			customercountscript.customercount --;
 			femalecustomer = Resources.Load ("femalecustomer") as GameObject;
-			femalecustomer= Instantiate(femalecustomer) as GameObject;
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild (2).gameObject;
@@ -123,7 +123,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customerthree == "empty"){
 			customercountscript.customercount --;
 			malecustomer = Resources.Load ("malecustomer") as GameObject;
-			malecustomer= Instantiate(malecustomer) as GameObject;
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild (2).gameObject;
@@ -157,7 +157,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customerfive == "empty"){
 			customercountscript.customercount --;
 			femalecustomer = Resources.Load ("femalecustomer") as GameObject;
-			femalecustomer= Instantiate(femalecustomer) as GameObject;
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild (2).gameObject;
@@ -194,7 +194,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customerfour == "empty"){
 			customercountscript.customercount --;
 			malecustomer = Resources.Load ("malecustomer") as GameObject;
-			malecustomer= Instantiate(malecustomer) as GameObject;
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild (2).gameObject;
@@ -222,7 +222,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customersix == "empty"){
 			customercountscript.customercount --;
 			femalecustomer = Resources.Load ("femalecustomer") as GameObject;
-			femalecustomer= Instantiate(femalecustomer) as GameObject;
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild (2).gameObject;
@@ -256,7 +256,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		yield return new WaitForSeconds(8);
 		if(gameplay.customerseven == "empty"){
 			malecustomer = Resources.Load ("malecustomer") as GameObject;
-			malecustomer= Instantiate(malecustomer) as GameObject;
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild (2).gameObject;
@@ -288,7 +288,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customereight == "empty"){
 			customercountscript.customercount --;
 			femalecustomer = Resources.Load ("femalecustomer") as GameObject;
-			femalecustomer= Instantiate(femalecustomer) as GameObject;
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild (2).gameObject;
@@ -319,7 +319,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		// spawn or decrement.
 		if(gameplay.customernine == "empty"){
 			malecustomer = Resources.Load ("malecustomer") as GameObject;
-			malecustomer= Instantiate(malecustomer) as GameObject;
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild (2).gameObject;
@@ -358,7 +358,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		// Slot one again: male, x 1 gives juice, x 2 gives burger, x 3 writes no order.
 		if(gameplay.customerone == "empty"){
 			malecustomer = Resources.Load ("malecustomer") as GameObject;
-			malecustomer= Instantiate(malecustomer) as GameObject;
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild (2).gameObject;
@@ -390,7 +390,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customertwo == "empty"){
 			customercountscript.customercount --;
 			femalecustomer = Resources.Load ("femalecustomer") as GameObject;
-			femalecustomer= Instantiate(femalecustomer) as GameObject;
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild (2).gameObject;
@@ -422,7 +422,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customerthree == "empty"){
 			customercountscript.customercount --;
 			malecustomer = Resources.Load ("malecustomer") as GameObject;
-			malecustomer= Instantiate(malecustomer) as GameObject;
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild (2).gameObject;
@@ -452,7 +452,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customerfive == "empty"){
 			customercountscript.customercount --;
 			femalecustomer = Resources.Load ("femalecustomer") as GameObject;
-			femalecustomer= Instantiate(femalecustomer) as GameObject;
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild (2).gameObject;
@@ -485,7 +485,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customerfour == "empty"){
 			customercountscript.customercount --;
 			malecustomer = Resources.Load ("malecustomer") as GameObject;
-			malecustomer= Instantiate(malecustomer) as GameObject;
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild (2).gameObject;
@@ -513,7 +513,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customersix == "empty"){
 			customercountscript.customercount --;
 			femalecustomer = Resources.Load ("femalecustomer") as GameObject;
-			femalecustomer= Instantiate(femalecustomer) as GameObject;
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild (2).gameObject;
@@ -546,7 +546,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		// Slot seven gives the juice order for x 1, as slot one does.
 		if(gameplay.customerseven == "empty"){
 			malecustomer = Resources.Load ("malecustomer") as GameObject;
-			malecustomer= Instantiate(malecustomer) as GameObject;
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild (2).gameObject;
@@ -576,7 +576,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customereight == "empty"){
 			customercountscript.customercount --;
 			femalecustomer = Resources.Load ("femalecustomer") as GameObject;
-			femalecustomer= Instantiate(femalecustomer) as GameObject;
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild (2).gameObject;
@@ -606,7 +606,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		// Slot nine gives the juice order for x 1.
 		if(gameplay.customernine == "empty"){
 			malecustomer = Resources.Load ("malecustomer") as GameObject;
-			malecustomer= Instantiate(malecustomer) as GameObject;
+			malecustomer= Instantiate(malecustomer);
 			malebluebelly = malecustomer.transform.GetChild (0).gameObject;
 			malestraberry = malecustomer.transform.GetChild(1).gameObject;
 			malejuice = malecustomer.transform.GetChild (2).gameObject;
@@ -637,7 +637,7 @@ public partial class generatatecustomer : MonoBehaviour {
 		if(gameplay.customerten == "empty"){
 			customercountscript.customercount --;
 			femalecustomer = Resources.Load ("femalecustomer") as GameObject;
-			femalecustomer= Instantiate(femalecustomer) as GameObject;
+			femalecustomer= Instantiate(femalecustomer);
 			femaleblueberry = femalecustomer.transform.GetChild (0).gameObject;
 			femalestrberry = femalecustomer.transform.GetChild(1).gameObject;
 			femalejuice = femalecustomer.transform.GetChild (2).gameObject;
