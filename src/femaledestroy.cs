@@ -24,13 +24,13 @@ public class femaledestroy : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		femaleblueberry = base.gameObject.transform.GetChild (0).gameObject;
-		femalestrawerry = base.gameObject.transform.GetChild (1).gameObject;
-		femalejuice = base.gameObject.transform.GetChild (2).gameObject;
-		femalesofty = base.gameObject.transform.GetChild (3).gameObject;
-		femalstrawberrred = base.gameObject.transform.GetChild (4).gameObject;
-		femalefish = base.gameObject.transform.GetChild (9).gameObject;
-		femalefishonion = base.gameObject.transform.GetChild (10).gameObject;
+		femaleblueberry = gameObject.transform.GetChild (0).gameObject;
+		femalestrawerry = gameObject.transform.GetChild (1).gameObject;
+		femalejuice = gameObject.transform.GetChild (2).gameObject;
+		femalesofty = gameObject.transform.GetChild (3).gameObject;
+		femalstrawberrred = gameObject.transform.GetChild (4).gameObject;
+		femalefish = gameObject.transform.GetChild (9).gameObject;
+		femalefishonion = gameObject.transform.GetChild (10).gameObject;
 
 	}
 	
