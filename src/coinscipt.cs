@@ -19,7 +19,7 @@ public class coinscipt : MonoBehaviour
     void OnMouseDown()
     {
         Destroy(GameObject.Find("coins(Clone)"));
-        coinsupper.customercount += 29;
+        coinsupper.levelcoins += 29;
 
     }
 }

@@ -5,9 +5,9 @@ public class coinsupper : MonoBehaviour
 {
     public Text countertext;
     public Text homecountertext;
-    public static int customercount = 0;
+    public static int levelcoins = 0;
     public static int coinscount = 0;
-    public static int cc;
+    public static int totalcoins;
     public static int coinscountnew;
     // Start is called before the first frame update
     void Start()
@@ -29,9 +29,9 @@ public class coinsupper : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        countertext.text = customercount.ToString ();
-        PlayerPrefs.SetInt("coinscount", customercount);
-        cc= customercount + coinscount;
-         PlayerPrefs.SetInt("coinscount", cc);
+        countertext.text = levelcoins.ToString ();
+        PlayerPrefs.SetInt("coinscount", levelcoins);
+        totalcoins= levelcoins + coinscount;
+         PlayerPrefs.SetInt("coinscount", totalcoins);
     }
 }

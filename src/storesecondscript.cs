@@ -172,7 +172,7 @@ public class storesecondscript : MonoBehaviour {
 	public void buycandy()
 	{
 		// The test is strict: 500 coins leaves 200, but a balance of exactly 300 fails here and
-		// falls through to the customercount check.
+		// falls through to the levelcoins check.
 		if(coinsupper.coinscount>300)
 		{
 			coinsupper.coinscount-=300;
@@ -188,10 +188,10 @@ public class storesecondscript : MonoBehaviour {
 			candybook = true;
 			candybookstring = "y";
 		}
-		else if(coinsupper.customercount>300)
+		else if(coinsupper.levelcoins>300)
 		{
-			coinsupper.customercount-=300;
-			PlayerPrefs.SetInt("coinscount",coinsupper.customercount);
+			coinsupper.levelcoins-=300;
+			PlayerPrefs.SetInt("coinscount",coinsupper.levelcoins);
 			
 			candybook = true;
 			candybookstring = "y";
@@ -226,10 +226,10 @@ public class storesecondscript : MonoBehaviour {
 			biscuitbook = true;
 			biscuitbookstring = "y";
 		}
-		else if(coinsupper.customercount>300)
+		else if(coinsupper.levelcoins>300)
 		{
-			coinsupper.customercount-=300;
-			PlayerPrefs.SetInt("coinscount",coinsupper.customercount);
+			coinsupper.levelcoins-=300;
+			PlayerPrefs.SetInt("coinscount",coinsupper.levelcoins);
 			biscuitbookstring = "y";
 			gameplay.bisuitcounting += 5;
 			PlayerPrefs.SetInt("bisuitcounting", gameplay.bisuitcounting);
@@ -264,10 +264,10 @@ public class storesecondscript : MonoBehaviour {
 			straberrybook = true;
 			straberrybookstring = "y";
 		}
-		else if(coinsupper.customercount>300)
+		else if(coinsupper.levelcoins>300)
 		{
-			coinsupper.customercount-=300;
-			PlayerPrefs.SetInt("coinscount",coinsupper.customercount);
+			coinsupper.levelcoins-=300;
+			PlayerPrefs.SetInt("coinscount",coinsupper.levelcoins);
 			
 			straberrybookstring = "y";
 			buy = true;

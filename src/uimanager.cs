@@ -2627,10 +2627,10 @@ public class uimanager : MonoBehaviour
             buy = true;
            
         }
-        else if (coinsupper.customercount > 300)
+        else if (coinsupper.levelcoins > 300)
         {
-            coinsupper.customercount = coinsupper.customercount - 300;
-            PlayerPrefs.SetInt("coinscount", coinsupper.customercount);
+            coinsupper.levelcoins = coinsupper.levelcoins - 300;
+            PlayerPrefs.SetInt("coinscount", coinsupper.levelcoins);
             gameplay.candycounting = gameplay.candycounting + 5;
             PlayerPrefs.SetInt("candycounting", gameplay.candycounting);
             itembought.SetActive(true);
@@ -2662,10 +2662,10 @@ public class uimanager : MonoBehaviour
             buy = true;
           
         }
-        else if (coinsupper.customercount > 300)
+        else if (coinsupper.levelcoins > 300)
         {
-            coinsupper.customercount = coinsupper.customercount - 300;
-            PlayerPrefs.SetInt("coinscount", coinsupper.customercount);
+            coinsupper.levelcoins = coinsupper.levelcoins - 300;
+            PlayerPrefs.SetInt("coinscount", coinsupper.levelcoins);
             gameplay.bisuitcounting = gameplay.bisuitcounting + 5;
             PlayerPrefs.SetInt("bisuitcounting", gameplay.bisuitcounting);
             itembought.SetActive(true);
@@ -2695,10 +2695,10 @@ public class uimanager : MonoBehaviour
             PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
            
         }
-        else if (coinsupper.customercount > 300)
+        else if (coinsupper.levelcoins > 300)
         {
-            coinsupper.customercount = coinsupper.customercount - 300;
-            PlayerPrefs.SetInt("coinscount", coinsupper.customercount);
+            coinsupper.levelcoins = coinsupper.levelcoins - 300;
+            PlayerPrefs.SetInt("coinscount", coinsupper.levelcoins);
             buy = true;
             gameplay.strawberrycounting = gameplay.strawberrycounting + 5;
             PlayerPrefs.SetInt("strawberrycounting", gameplay.strawberrycounting);
