@@ -14,7 +14,7 @@ public class fishfry : MonoBehaviour
     public Transform fishplateone;
     public Transform onoionplatefish;
     public Transform onoionplateonefish;
-    private static string saugeburnn;
+    private static string fishburnn;
 
     // Use this for initialization
     void Start()
@@ -47,7 +47,7 @@ public class fishfry : MonoBehaviour
                 GetComponent<SpriteRenderer>().sprite = fishburn;
                 fishclick.coock = false;
                 fry = false;
-                saugeburnn = "y";
+                fishburnn = "y";
                 frysmoke.SetActive(false);
 
             }
@@ -106,11 +106,11 @@ public class fishfry : MonoBehaviour
             Instantiate(onoionplateonefish, new Vector2(-2.07f, -1.52f), onoionplateonefish.rotation);
 
         }
-        else if (saugeburnn == "y")
+        else if (fishburnn == "y")
         {
             Destroy(GameObject.Find("fish(Clone)"));
             gameplay.pantwo = "empty";
-            saugeburnn = "n";
+            fishburnn = "n";
         }
     }
 }

@@ -7,7 +7,7 @@ public class fishfrytwo : MonoBehaviour
     public Sprite fishready;
     public Sprite fishburn;
     private static bool fry;
-    private static string saugeburnn;
+    private static string fishburnn;
     public static string mousedownn = "n";
     public static GameObject fryplate;
     public static GameObject fryplatesecond;
@@ -47,7 +47,7 @@ public class fishfrytwo : MonoBehaviour
                 GetComponent<SpriteRenderer>().sprite = fishburn;
                 fishclick.coocktwo = false;
                 fry = false;
-                saugeburnn = "y";
+                fishburnn = "y";
                 frysmoke.SetActive(false);
             }
         }
@@ -105,11 +105,11 @@ public class fishfrytwo : MonoBehaviour
             Instantiate(onoionplateonefish, new Vector2(-2.07f, -1.52f), onoionplateonefish.rotation);
 
         }
-        else if (saugeburnn == "y")
+        else if (fishburnn == "y")
         {
             Destroy(GameObject.Find("fishtwo(Clone)"));
             gameplay.panone = "empty";
-            saugeburnn = "n";
+            fishburnn = "n";
         }
     }
 }

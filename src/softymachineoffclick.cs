@@ -72,8 +72,8 @@ public class softymachineoffclick : MonoBehaviour {
 			mySpriteRenderer = GetComponent<SpriteRenderer>();
 			gameObject.GetComponent<SpriteRenderer>().sprite = machinegreen;
 			gameplay.softyboard = "full";
-			GameObject zeroprefab = Resources.Load ("softyserver") as GameObject;
-			oneobject = Instantiate (zeroprefab);
+			GameObject softyprefab = Resources.Load ("softyserver") as GameObject;
+			oneobject = Instantiate (softyprefab);
 			zeroobject = oneobject.transform.GetChild (0).gameObject;
 			threeobject = oneobject.transform.GetChild (1).gameObject;
 			fourobject = oneobject.transform.GetChild (2).gameObject;
