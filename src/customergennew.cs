@@ -18,8 +18,8 @@ public class customergennew : MonoBehaviour {
 	public static GameObject childicezeroo;
 	public Transform posit;
 	public string ordermeat = "hamburger";
-	public static GameObject jk;
-	public static GameObject jks;
+	public static GameObject cubecustomer;
+	public static GameObject spherecustomer;
 	public static bool ces;
 	public static bool des = false;
 	public static bool desss = false;
@@ -35,7 +35,7 @@ public class customergennew : MonoBehaviour {
 	private GameObject childgoonee;
 	public float timeleft = 42f;
 	public int customerleftcount = 7;
-	private GameObject coi;
+	private GameObject coins;
 	public static string mouseover = "n";
 	public Text Text;
 	public Text texttimer;
@@ -46,16 +46,16 @@ public class customergennew : MonoBehaviour {
 		StartCoroutine("DoSomethingsecond");
 	}
 	public static void generatecustomer(){
-		GameObject go = Resources.Load("Cube") as GameObject;
-		GameObject go1 = Resources.Load("Sphere") as GameObject;
+		GameObject cube = Resources.Load("Cube") as GameObject;
+		GameObject sphere = Resources.Load("Sphere") as GameObject;
 		
 		if(gameplay.customerone == "cometwo"){
-			jk = GameObject.Instantiate(go);
-			jk.transform.position = new Vector3 (2f,  0f);
+			cubecustomer = GameObject.Instantiate(cube);
+			cubecustomer.transform.position = new Vector3 (2f,  0f);
 		}
 		if(gameplay.customertwo == "cometwo"){
-			jks = GameObject.Instantiate(go1);
-			jks.transform.position = new Vector3 (5f,  0f);
+			spherecustomer = GameObject.Instantiate(sphere);
+			spherecustomer.transform.position = new Vector3 (5f,  0f);
 		}
 	}
 	// Update is called once per frame
@@ -71,49 +71,49 @@ public class customergennew : MonoBehaviour {
 			ces = true;
 		}
 		if(desss && ces){
-			GameObject go2 = Resources.Load("coinsimage") as GameObject;
-			coi = GameObject.Instantiate(go2);
-			coi.transform.position = new Vector3 (2f,  1f);
+			GameObject coinsimage = Resources.Load("coinsimage") as GameObject;
+			coins = GameObject.Instantiate(coinsimage);
+			coins.transform.position = new Vector3 (2f,  1f);
 			desss = false;
 			ces = false;
 		}
 		if(dess1 && ces){
-			GameObject go2 = Resources.Load("coinsimage") as GameObject;
-			coi = GameObject.Instantiate(go2);
-			coi.transform.position = new Vector3 (7f,  1f);
+			GameObject coinsimage = Resources.Load("coinsimage") as GameObject;
+			coins = GameObject.Instantiate(coinsimage);
+			coins.transform.position = new Vector3 (7f,  1f);
 			dess1 = false;
 			ces = false;
 		}
 		if(dess2 && ces){
-			GameObject go2 = Resources.Load("coinsimage") as GameObject;
-			coi = GameObject.Instantiate(go2);
-			coi.transform.position = new Vector3 (-2f,  1f);
+			GameObject coinsimage = Resources.Load("coinsimage") as GameObject;
+			coins = GameObject.Instantiate(coinsimage);
+			coins.transform.position = new Vector3 (-2f,  1f);
 			dess2 = false;
 			ces = false;
 		}
 		if(dess3 && ces){
-			GameObject go2 = Resources.Load("coinsimage") as GameObject;
-			coi = GameObject.Instantiate(go2);
-			coi.transform.position = new Vector3 (-6f,  1f);
+			GameObject coinsimage = Resources.Load("coinsimage") as GameObject;
+			coins = GameObject.Instantiate(coinsimage);
+			coins.transform.position = new Vector3 (-6f,  1f);
 			dess3 = false;
 			ces = false;
 		}
 	}
 	IEnumerator DoSomethingsecond(){
 		
-		GameObject go1 = Resources.Load("Cube") as GameObject;
-		GameObject go12 = Resources.Load("Sphere") as GameObject;
+		GameObject cube = Resources.Load("Cube") as GameObject;
+		GameObject sphere = Resources.Load("Sphere") as GameObject;
 		int x = Random.Range(1,4);
 		if(gameplay.customerone == "empty"){
 			custone = 0;
 			des = true;
 			customerleftcount--;
 			Text.text = "customer left "+ customerleftcount.ToString();
-			jk = GameObject.Instantiate(go1);
-			jk.transform.position = new Vector3 (2f,  3f);
+			cubecustomer = GameObject.Instantiate(cube);
+			cubecustomer.transform.position = new Vector3 (2f,  3f);
 			gameplay.customerone = "cometrue";
-			childgo= jk.transform.GetChild(0).gameObject;
-			childgoone = jk.transform.GetChild(1).gameObject;
+			childgo= cubecustomer.transform.GetChild(0).gameObject;
+			childgoone = cubecustomer.transform.GetChild(1).gameObject;
 			if(x==1){
 				childgo.SetActive(false);
 				childgoone.SetActive(true);
@@ -144,10 +144,10 @@ public class customergennew : MonoBehaviour {
 			customerleftcount--;
 			Text.text = "customer left "+ customerleftcount.ToString();
 			desss = true;
-			jks = GameObject.Instantiate(go12);
-			jks.transform.position = new Vector3 (7f,  3f);
-			childgoo= jks.transform.GetChild(0).gameObject;
-			childgoonee = jks.transform.GetChild(1).gameObject;
+			spherecustomer = GameObject.Instantiate(sphere);
+			spherecustomer.transform.position = new Vector3 (7f,  3f);
+			childgoo= spherecustomer.transform.GetChild(0).gameObject;
+			childgoonee = spherecustomer.transform.GetChild(1).gameObject;
 			gameplay.customertwo = "cometrue";
 			if(x==1){
 				childgoo.SetActive(false);
@@ -179,11 +179,11 @@ public class customergennew : MonoBehaviour {
 			des2 = true;
 			customerleftcount--;
 			Text.text = "customer left "+ customerleftcount.ToString();
-			jk = GameObject.Instantiate(go1);
-			jk.transform.position = new Vector3 (-2f,  3f);
+			cubecustomer = GameObject.Instantiate(cube);
+			cubecustomer.transform.position = new Vector3 (-2f,  3f);
 			gameplay.customerone = "cometrueone";
-			GameObject childgo= jk.transform.GetChild(0).gameObject;
-			GameObject childgoone = jk.transform.GetChild(1).gameObject;
+			GameObject childgo= cubecustomer.transform.GetChild(0).gameObject;
+			GameObject childgoone = cubecustomer.transform.GetChild(1).gameObject;
 			if(x==1){
 				childgo.SetActive(false);
 				childgoone.SetActive(true);
@@ -214,10 +214,10 @@ public class customergennew : MonoBehaviour {
 			des3 = true;
 			customerleftcount--;
 			Text.text = "customer left "+ customerleftcount.ToString();
-			jks = GameObject.Instantiate(go12);
-			jks.transform.position = new Vector3 (-6f,  3f);
-			GameObject childgoo= jks.transform.GetChild(0).gameObject;
-			GameObject childgoonee = jks.transform.GetChild(1).gameObject;
+			spherecustomer = GameObject.Instantiate(sphere);
+			spherecustomer.transform.position = new Vector3 (-6f,  3f);
+			GameObject childgoo= spherecustomer.transform.GetChild(0).gameObject;
+			GameObject childgoonee = spherecustomer.transform.GetChild(1).gameObject;
 			gameplay.customertwo = "cometruetwo";
 			if(x==1){
 				childgoo.SetActive(false);
