@@ -3,13 +3,13 @@ using UnityEngine.UI;
 
 public class bgscript : MonoBehaviour
 {
-    GameObject xvalue;
+    GameObject bg;
     int x;
     Vector3 dd;
     // Start is called before the first frame update
     void Start()
     {
-        xvalue = GameObject.Find("bg");
+        bg = GameObject.Find("bg");
         dd = new Vector3(0f,0f,0f);
     }
 

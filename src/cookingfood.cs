@@ -39,8 +39,8 @@ public class cookingfood : MonoBehaviour
 		if (occupiedslot == gameplay.selectedsandwich) {
 			mousecontrolledd = "y";
 			Vector2 mousepos = new Vector2 (Input.mousePosition.x, Input.mousePosition.y);
-			Vector2 NEWPOP = Camera.main.ScreenToWorldPoint (mousepos);
-			gameObject.transform.position = NEWPOP;
+			Vector2 worldpos = Camera.main.ScreenToWorldPoint (mousepos);
+			gameObject.transform.position = worldpos;
 
 			if (this.gameObject.name == "burgerpatty(Clone)") {
 				gameplay.curentsimpleburger = "simplebuger";

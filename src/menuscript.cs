@@ -5,7 +5,7 @@ public class menuscript : MonoBehaviour
 {
     
     public static int[] levelcount = {1, 0, 0, 0};
-    public static GameObject canvas, dff, shopbtn, levelbg, comingsoonooo,
+    public static GameObject canvas, bg, shopbtn, levelbg, comingsoonooo,
         comingsoon, comingsoontwo, settingimage, settingpromt, soundon, soundoff, vibrateon, virateoff ,
         bgtwn, settingimagee ,splash;
    
@@ -21,10 +21,10 @@ public class menuscript : MonoBehaviour
         canvas = GameObject.Find("Canvastwo");
         splash = GameObject.Find("splashimage");
         shopbtn = GameObject.Find("shopbtn");
-        dff = GameObject.Find("bg");
+        bg = GameObject.Find("bg");
         bgtwn = GameObject.Find("bgtwn");
         levelbg = GameObject.Find("levelbgg");
-        dff.SetActive(true);
+        bg.SetActive(true);
         levelbg.SetActive(false);
         comingsoontwo = GameObject.Find("comingsoontwo");
         comingsoontwo.SetActive(false);
@@ -96,7 +96,7 @@ public class menuscript : MonoBehaviour
     {
         Debug.Log("Button clicked");
         levelbg.SetActive(false);
-        dff.SetActive(true);
+        bg.SetActive(true);
         canvas.SetActive(true);
     }
     public void home1()
@@ -104,7 +104,7 @@ public class menuscript : MonoBehaviour
         Debug.Log("Button clicked");
         Debug.Log("Button clicked");
         levelbg.SetActive(true);
-        dff.SetActive(false);
+        bg.SetActive(false);
         canvas.SetActive(false);
         StartApp.StartAppWrapper.init();
         StartApp.StartAppWrapper.showSplash();
@@ -116,7 +116,7 @@ public class menuscript : MonoBehaviour
         Debug.Log("Button clicked");
         Debug.Log("Button clicked");
         levelbg.SetActive(true);
-        dff.SetActive(false);
+        bg.SetActive(false);
         canvas.SetActive(false);
     }
     public void seekchange()

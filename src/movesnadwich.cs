@@ -25,9 +25,9 @@ public class movesnadwich : MonoBehaviour
         }
         if (ocuupiedslot == gameplay.selectedsandwich)
         {
-            Vector2 v = new Vector2(Input.mousePosition.x, Input.mousePosition.y);
-            Vector2 u = Camera.main.ScreenToWorldPoint(v);
-            transform.position = u;
+            Vector2 mousepos = new Vector2(Input.mousePosition.x, Input.mousePosition.y);
+            Vector2 worldpos = Camera.main.ScreenToWorldPoint(mousepos);
+            transform.position = worldpos;
             mousecontrolled = "y";
             if (this.gameObject.name == "buntop(Clone)" || this.gameObject.name == "bunbottom(Clone)")
             {

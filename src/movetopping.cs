@@ -17,9 +17,9 @@ public class movetopping : MonoBehaviour
         if(ocuupiedslot == gameplay.selectedsandwich)
         {
             mousecontrolleddd = "y";
-            Vector2 v = new Vector2(Input.mousePosition.x, Input.mousePosition.y);
-            Vector2 u = Camera.main.ScreenToWorldPoint(v);
-            transform.position = u;
+            Vector2 mousepos = new Vector2(Input.mousePosition.x, Input.mousePosition.y);
+            Vector2 worldpos = Camera.main.ScreenToWorldPoint(mousepos);
+            transform.position = worldpos;
         }
         if(gameplay.deletefood == "y" && mousecontrolleddd == "y")
         {
