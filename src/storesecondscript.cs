@@ -42,7 +42,7 @@ public class storesecondscript : MonoBehaviour {
 	/// boardcount picks the board the next arrow press shows: 1 strawberry, 2 biscuit, 3 candy.
 	/// Being static, it keeps its place between store openings.
 	/// </summary>
-	public static int vs,bd,boardcount = 1;
+	public static int vs,failedcount,boardcount = 1;
 
 	public static bool levelonestar;
 

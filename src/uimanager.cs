@@ -41,7 +41,7 @@ public class uimanager : MonoBehaviour
     public static int boardcount = 1;
     private Transform child;
     public static int vs;
-    public static int bd;
+    public static int failedcount;
     public static bool levelonestar;
     public static int soundcount;
     public static int vibcount;
@@ -110,8 +110,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
 
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 2 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 2 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
               
                 if (gameplay.customertookfood == 2 && levelscript.starlevel)
                 {
@@ -143,8 +143,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 2 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 2 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -165,8 +165,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
 
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 6 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 6 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 6 && levelscript.starlevel)
                 {
@@ -206,8 +206,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 6 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 6 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -226,8 +226,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
 
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 7 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 7 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 7  && levelscript.starlevel)
                 {
@@ -267,8 +267,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 7 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 7 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -285,8 +285,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
 
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 7 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 7 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 7  && levelscript.starlevelfour)
                 {
@@ -324,8 +324,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 7 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 7 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -344,8 +344,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
 
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 7 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 7 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 7  && levelscript.starlevelfive)
@@ -387,8 +387,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 7 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 7 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -406,8 +406,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 8 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 8 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
                
 
                 if (gameplay.customertookfood == 8 && levelscript.starlevel)
@@ -449,8 +449,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 8 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 8 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -469,8 +469,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
 
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 9 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 9 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
               
 
                 if (gameplay.customertookfood == 9 && levelscript.starlevel)
@@ -511,8 +511,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 9 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 9 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -530,8 +530,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
 
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 9 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 9 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 9 && levelscript.starleveleight)
                 {
@@ -569,8 +569,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 9 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 9 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -587,8 +587,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 10 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 10 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 10 && levelscript.starlevel)
                 {
@@ -627,8 +627,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 10 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 10 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
             }
@@ -642,8 +642,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 11 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 11 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 11 && levelscript.starlevel)
                 {
@@ -682,8 +682,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 11 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 11 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -699,8 +699,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 11 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 11 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 11  && levelscript.starleveleleven)
                 {
@@ -739,8 +739,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 11 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 11 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -756,8 +756,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 12 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 12 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 12 && levelscript.starlevel)
                 {
@@ -795,8 +795,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr = GameObject.Find("servedcustomer").GetComponent<Text>();
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 12 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 12 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
               
 
             }
@@ -814,8 +814,8 @@ public class uimanager : MonoBehaviour
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
 
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 13 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 13 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 13  && levelscript.starlevel)
@@ -856,8 +856,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 13 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 13 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -875,8 +875,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 13 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 13 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 13 && levelscript.starlevel)
@@ -916,8 +916,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 13 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 13 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -933,8 +933,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 13 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 13 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 13 && levelscript.starlevelfifteen)
@@ -971,8 +971,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 13 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 13 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 levelfailed();
 
@@ -995,8 +995,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 13 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 13 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 13 && levelscript.starlevelsixteen)
@@ -1037,8 +1037,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 13 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 13 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1056,8 +1056,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 13 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 13 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 13 && levelscript.starlevelseventeen)
@@ -1098,8 +1098,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 13 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 13 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1116,8 +1116,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 14 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 14 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 14 && levelscript.starlevel)
@@ -1159,8 +1159,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 14 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 14 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
             }
@@ -1177,8 +1177,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 14 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 14 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 14 && levelscript.starlevelninteen)
@@ -1218,8 +1218,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 14 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 14 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1236,8 +1236,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 15 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 15 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 15 && levelscript.starlevel)
@@ -1278,8 +1278,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 15 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 15 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1296,8 +1296,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 15 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 15 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 15 && levelscript.starleveltwentyone)
@@ -1337,8 +1337,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 15 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 15 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1355,8 +1355,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 15 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 15 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 15 && levelscript.starleveltwnetytwo)
@@ -1397,8 +1397,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 15 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 15 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1415,8 +1415,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 15 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 15 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 15 && levelscript.starleveltwentythree)
@@ -1453,8 +1453,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 15 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 15 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
                 levelfailed();
 
 
@@ -1472,8 +1472,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevel)
                 {
@@ -1513,8 +1513,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1531,8 +1531,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 16 && levelscript.starleveltwentyfive)
                 {
@@ -1571,8 +1571,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1590,8 +1590,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevletwentysixx) 
@@ -1631,8 +1631,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1649,8 +1649,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starleveltwentyseven)
@@ -1690,8 +1690,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1709,8 +1709,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starleveltwentyeight)
@@ -1750,8 +1750,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1768,8 +1768,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starleveltwentynine)
@@ -1809,8 +1809,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1827,8 +1827,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevelthirty)
@@ -1868,8 +1868,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1887,8 +1887,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevelthirtyone)
@@ -1928,8 +1928,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -1946,8 +1946,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevelthirtytwo)
@@ -1987,8 +1987,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -2005,8 +2005,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.strlevelthirtythree)
@@ -2046,8 +2046,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -2064,8 +2064,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevelthirtyfour)
@@ -2105,8 +2105,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -2123,8 +2123,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -2165,8 +2165,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -2183,8 +2183,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevelthirtysix)
@@ -2224,8 +2224,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -2243,8 +2243,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevelthirtyseven)
                 {
@@ -2283,8 +2283,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -2301,8 +2301,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevelthirtyeitht)
@@ -2342,8 +2342,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -2361,8 +2361,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevelthirtynine)
@@ -2401,8 +2401,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
@@ -2422,8 +2422,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
                 if (gameplay.customertookfood == 16 && levelscript.starlevelfourty)
@@ -2463,8 +2463,8 @@ public class uimanager : MonoBehaviour
 
                 servedcustomerr.text = gameplay.servedcustomer.ToString();
                 faildedcustomerr = GameObject.Find("failedcustomer").GetComponent<Text>();
-                bd = 16 - gameplay.servedcustomer;
-                faildedcustomerr.text = "" + bd.ToString();
+                failedcount = 16 - gameplay.servedcustomer;
+                faildedcustomerr.text = "" + failedcount.ToString();
 
 
 
