@@ -7,7 +7,7 @@ public class praven : MonoBehaviour
    
     public static bool takefood;
     public static bool mouseoverr;
-    public static int count = 00000;
+    public static int count = 0;
     public string ordermeat = "hamburger";
     public string ordersimple = "simplebuger";
 

@@ -13,7 +13,7 @@ public class softymove : MonoBehaviour {
 	/// Static, so the held state is shared by every instance of this script.
 	/// </summary>
 	public static string mousecontrolled="n";
-	public static bool mouseuseinnn = new bool();
+	public static bool mouseuseinnn;
 	// Use this for initialization
 	void Start () {
 		
